@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace station
+{
+    /// <summary>
+    /// 公共函数：数据库访问与登录后的全局信息。每次调用都使用自己的新连接，
+    /// 读取器以 CloseConnection 方式返回，异常交给调用者处理。
+    /// </summary>
+    public class PublicFunction
+    {
+        //登录用户
+        public static string UserNo;
+        public static string UserName;
+        public static string UserSation;
+        public static string UserSationID;
+        //拥有权限的车站
+        public static List<string> InStation = new List<string>();
+        //当前票号
+        public static string strCurrentTicket;
+        //系统参数
+        public static string s0036;
+        public static string s0041;
+        public static string s0052;
+        public static string s0053;
+        public static string s0055;
+        public static string s0073;
+        //版本（试用版）与注册文件选项
+        public static string s0999 = "试用版";
+        public static string xmlSystemOption;
+
+        //连接字符串：app.config 中的 garbedex，服务器与端口见 DbServer、DbPort
+        private static string ConnectionString()
+        {
+            SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["garbedex"].ConnectionString);
+            builder.DataSource = ConfigurationManager.AppSettings["DbServer"] + "," + ConfigurationManager.AppSettings["DbPort"];
+            return builder.ConnectionString;
+        }
+
+        //当前数据库名
+        public static string ReadDataBaseName()
+        {
+            return new SqlConnectionStringBuilder(ConnectionString()).InitialCatalog;
+        }
+
+        //新的未打开的连接
+        public SqlConnection GetSqlConnection()
+        {
+            return new SqlConnection(ConnectionString());
+        }
+
+        //立即执行SQL（可为多条语句的批处理）
+        public int GetSqlCommand(string sql)
+        {
+            using (SqlConnection conn = GetSqlConnection())
+            {
+                conn.Open();
+                SqlCommand cmd = new SqlCommand(sql, conn);
+                cmd.CommandTimeout = 0;
+                return cmd.ExecuteNonQuery();
+            }
+        }
+
+        //返回读取器，关闭读取器时关闭连接
+        public SqlDataReader GetSqlDataReader(string sql)
+        {
+            SqlConnection conn = GetSqlConnection();
+            conn.Open();
+            try
+            {
+                return new SqlCommand(sql, conn).ExecuteReader(CommandBehavior.CloseConnection);
+            }
+            catch
+            {
+                conn.Close();
+                throw;
+            }
+        }
+
+        public DataTable GetSqlDataTable(string sql)
+        {
+            DataTable table = new DataTable();
+            using (SqlDataAdapter adapter = GetSqlDataAdapter(sql))
+            {
+                adapter.Fill(table);
+            }
+            return table;
+        }
+
+        public SqlDataAdapter GetSqlDataAdapter(string sql)
+        {
+            return new SqlDataAdapter(sql, GetSqlConnection());
+        }
+
+        //带一个二进制参数 @software 执行
+        public int getParamCommand(string sql, byte[] data)
+        {
+            using (SqlConnection conn = GetSqlConnection())
+            {
+                conn.Open();
+                SqlCommand cmd = new SqlCommand(sql, conn);
+                cmd.Parameters.Add("@software", SqlDbType.Image).Value = data;
+                return cmd.ExecuteNonQuery();
+            }
+        }
+    }
+}
