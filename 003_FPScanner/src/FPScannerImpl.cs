@@ -203,6 +203,38 @@ namespace FPScanner
 		public virtual extern void GetInterfaceSafetyOptions([In] int riid,[In] ref int pdwSupportedOptions,[In] ref int pdwEnabledOptions);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetInterfaceSafetyOptions([In] int riid,[In] int dwOptionsSetMask,[In] int dwEnabledOptions);
+		[DispId(1073939314)]
+		public virtual extern string AddTemplateToRamErr { [param: In]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			[DispId(1073939314)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set; [DispId(1073939314)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get; }
+		[DispId(1745027934)]
+		public virtual extern string Version { [param: In]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			[DispId(1745027934)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set; [DispId(1745027934)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get; }
+		[DispId(1745027933)]
+		public virtual extern int EnrollCount { [param: In]
+			[DispId(1745027933)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set; [DispId(1745027933)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get; }
+		[DispId(1745027932)]
+		public virtual extern int StateMark { [param: In]
+			[DispId(1745027932)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set; [DispId(1745027932)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get; }
 		/// <summary>
 		/// DispIds here must repeat those on the interface so the class and interface map each call
 		/// to the same member.
@@ -291,6 +323,20 @@ namespace FPScanner
 		[DispId(1610810244)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool AddTemplateFileToRam([In,MarshalAs(UnmanagedType.BStr)] string RegTemplateFilePath,[In] int userid);
+		[DispId(1745027974)]
+		public virtual extern int ImageWidth { [param: In]
+			[DispId(1745027974)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set; [DispId(1745027974)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get; }
+		[DispId(1745027973)]
+		public virtual extern int ImageHeight { [param: In]
+			[DispId(1745027973)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set; [DispId(1745027973)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get; }
 		/// <summary>
 		/// The managed Array parameter is marshalled as a SAFEARRAY in both directions because of
 		/// In and Out.
@@ -301,5 +347,14 @@ namespace FPScanner
 		[DispId(1610810258)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int CreateFPCacheDB();
+		public virtual extern event __FPSLID_OnImageReceivedEventHandler OnImageReceived;
+		public virtual extern event __FPSLID_OnFpScannerConnectEventHandler OnFpScannerConnect;
+		public virtual extern event __FPSLID_OnFpScannerDisConnectEventHandler OnFpScannerDisConnect;
+		public virtual extern event __FPSLID_OnFingerTouchEventHandler OnFingerTouch;
+		public virtual extern event __FPSLID_OnFingerGoneEventHandler OnFingerGone;
+		public virtual extern event __FPSLID_OnFingerQualityEventHandler OnFingerQuality;
+		public virtual extern event __FPSLID_EnrollIndexEventHandler EnrollIndex;
+		public virtual extern event __FPSLID_OnFpEnrollEventHandler OnFpEnroll;
+		public virtual extern event __FPSLID_OnFpCaptureEventHandler OnFpCapture;
 	}
 } 

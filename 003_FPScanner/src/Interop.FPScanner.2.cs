@@ -189,6 +189,44 @@ namespace FPScanner
     [ComImport, Guid("F75020E6-127B-4740-B0E2-E1844B9B554D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
     public interface _FPSLID
     {
+        [DispId(0x40030372)]
+        string AddTemplateToRamErr
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030372)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030372)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(0x6803035E)]
+        string Version
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803035E)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803035E)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(0x6803035D)]
+        int EnrollCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803035D)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803035D)]
+            [param: In]
+            set;
+        }
+        [DispId(0x6803035C)]
+        int StateMark
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803035C)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803035C)]
+            [param: In]
+            set;
+        }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003035F)]
         int GetRamTplCount();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030360)]
@@ -247,6 +285,24 @@ namespace FPScanner
         int GetFPScannerCount();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030384)]
         bool AddTemplateFileToRam([In, MarshalAs(UnmanagedType.BStr)] string RegTemplateFilePath, [In] int userid);
+        [DispId(0x68030386)]
+        int ImageWidth
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030386)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030386)]
+            [param: In]
+            set;
+        }
+        [DispId(0x68030385)]
+        int ImageHeight
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030385)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030385)]
+            [param: In]
+            set;
+        }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030390)]
         bool GetFingerBmpAsbyte([In, MarshalAs(UnmanagedType.BStr)] string FingerPrintImagePath, [In, Out] ref Array blob);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030392)]
@@ -292,6 +348,25 @@ namespace FPScanner
         void OnFpCapture([In] bool ActionResult, [In, MarshalAs(UnmanagedType.Struct)] object Atemplate, [In, MarshalAs(UnmanagedType.BStr)] string ReaderSerNum);
     }
 
+    [ComImport, Guid("F75020E6-127B-4740-B0E2-E1844B9B554D"), CoClass(typeof(FPSLIDClass))]
+    public interface FPSLID : _FPSLID, __FPSLID_Event
+    {
+    }
+
+    [ComEventInterface(typeof(__FPSLID), typeof(__FPSLID_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __FPSLID_Event
+    {
+        event __FPSLID_OnImageReceivedEventHandler OnImageReceived;
+        event __FPSLID_OnFpScannerConnectEventHandler OnFpScannerConnect;
+        event __FPSLID_OnFpScannerDisConnectEventHandler OnFpScannerDisConnect;
+        event __FPSLID_OnFingerTouchEventHandler OnFingerTouch;
+        event __FPSLID_OnFingerGoneEventHandler OnFingerGone;
+        event __FPSLID_OnFingerQualityEventHandler OnFingerQuality;
+        event __FPSLID_EnrollIndexEventHandler EnrollIndex;
+        event __FPSLID_OnFpEnrollEventHandler OnFpEnroll;
+        event __FPSLID_OnFpCaptureEventHandler OnFpCapture;
+    }
+
     /// <summary>
     /// Delegate types for the event source are ComVisible(false), so they are used only from
     /// managed code and are not exported to COM. Their parameter types must match the __FPSLID
@@ -308,4 +383,19 @@ namespace FPScanner
 
     [ComVisible(false)]
     public delegate void __FPSLID_OnFingerTouchEventHandler([In] bool onTouch, [In, MarshalAs(UnmanagedType.BStr)] string ReaderSerNum);
+
+    [ComVisible(false)]
+    public delegate void __FPSLID_OnFpCaptureEventHandler([In] bool ActionResult, [In, MarshalAs(UnmanagedType.Struct)] object Atemplate, [In, MarshalAs(UnmanagedType.BStr)] string ReaderSerNum);
+
+    [ComVisible(false)]
+    public delegate void __FPSLID_OnFpEnrollEventHandler([In] bool ActionResult, [In, MarshalAs(UnmanagedType.Struct)] object Atemplate, [In, MarshalAs(UnmanagedType.BStr)] string ReaderSerNum);
+
+    [ComVisible(false)]
+    public delegate void __FPSLID_OnFpScannerConnectEventHandler([In] bool Connect, [In, MarshalAs(UnmanagedType.BStr)] string ReaderSerNum);
+
+    [ComVisible(false)]
+    public delegate void __FPSLID_OnFpScannerDisConnectEventHandler([In] bool DisConnect, [In, MarshalAs(UnmanagedType.BStr)] string ReaderSerNum);
+
+    [ComVisible(false)]
+    public delegate void __FPSLID_OnImageReceivedEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Pict);
 }

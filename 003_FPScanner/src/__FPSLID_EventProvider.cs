@@ -533,8 +533,70 @@ namespace FPScanner {
         /// second time.
         /// </summary>
         public void Dispose () {
-            this.Finalize();
+            Cleanup ();
             GC.SuppressFinalize (this);
+        }
+    }
+}
+namespace FPScanner {
+    internal sealed partial class __FPSLID_EventProvider {
+        event __FPSLID_OnImageReceivedEventHandler __FPSLID_Event.OnImageReceived {
+            add { add_OnImageReceived (value); }
+            remove { remove_OnImageReceived (value); }
+        }
+        event __FPSLID_OnFpScannerConnectEventHandler __FPSLID_Event.OnFpScannerConnect {
+            add { add_OnFpScannerConnect (value); }
+            remove { remove_OnFpScannerConnect (value); }
+        }
+        event __FPSLID_OnFpScannerDisConnectEventHandler __FPSLID_Event.OnFpScannerDisConnect {
+            add { add_OnFpScannerDisConnect (value); }
+            remove { remove_OnFpScannerDisConnect (value); }
+        }
+        event __FPSLID_OnFingerTouchEventHandler __FPSLID_Event.OnFingerTouch {
+            add { add_OnFingerTouch (value); }
+            remove { remove_OnFingerTouch (value); }
+        }
+        event __FPSLID_OnFingerGoneEventHandler __FPSLID_Event.OnFingerGone {
+            add { add_OnFingerGone (value); }
+            remove { remove_OnFingerGone (value); }
+        }
+        event __FPSLID_OnFingerQualityEventHandler __FPSLID_Event.OnFingerQuality {
+            add { add_OnFingerQuality (value); }
+            remove { remove_OnFingerQuality (value); }
+        }
+        event __FPSLID_EnrollIndexEventHandler __FPSLID_Event.EnrollIndex {
+            add { add_EnrollIndex (value); }
+            remove { remove_EnrollIndex (value); }
+        }
+        event __FPSLID_OnFpEnrollEventHandler __FPSLID_Event.OnFpEnroll {
+            add { add_OnFpEnroll (value); }
+            remove { remove_OnFpEnroll (value); }
+        }
+        event __FPSLID_OnFpCaptureEventHandler __FPSLID_Event.OnFpCapture {
+            add { add_OnFpCapture (value); }
+            remove { remove_OnFpCapture (value); }
+        }
+
+        ~__FPSLID_EventProvider () {
+            Cleanup ();
+        }
+
+        // Unadvises every helper still registered and releases the connection point.
+        private void Cleanup () {
+            System.Threading.Monitor.Enter ((Object) this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    int nHelperCount = m_aEventSinkHelpers.Count;
+                    for (int nHelper = 0; nHelper < nHelperCount; nHelper++) {
+                        __FPSLID_SinkHelper pSinkHelper = (__FPSLID_SinkHelper) m_aEventSinkHelpers [nHelper];
+                        m_ConnectionPoint.Unadvise (pSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject (m_ConnectionPoint);
+                }
+            } catch (Exception) {
+            } finally {
+                System.Threading.Monitor.Exit ((Object) this);
+            }
         }
     }
 }
