@@ -8,9 +8,7 @@ namespace station {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class SummaryLineReportRow : global::System.Data.DataRow {
-            private SummaryLineReportDataTable tableSummaryLineReport;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int 结算单人数 {
