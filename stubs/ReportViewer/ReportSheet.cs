@@ -1,0 +1,117 @@
+// Stand-in part shared by the Report Viewer and Crystal Reports stand-ins (compiled into both).
+// Neither renderer exists on Mono and the .rdlc/.rpt layouts are missing, so a report is shown
+// and printed as what it was given: its name, its parameters as "名称: 值" and its rows.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+
+namespace ReportStandIn
+{
+    /// <summary>What one report was given, taken at refresh time.</summary>
+    internal class ReportSheet
+    {
+        public string Title = "";
+        public List<KeyValuePair<string, string>> Parameters = new List<KeyValuePair<string, string>>();
+        public DataTable Rows;
+
+        public static DataTable ToTable(object value)
+        {
+            if (value is DataTable) return ((DataTable)value).Copy();
+            if (value is DataView) return ((DataView)value).ToTable();
+            if (value is DataSet && ((DataSet)value).Tables.Count > 0) return ((DataSet)value).Tables[0].Copy();
+            return null;
+        }
+
+        /// <summary>Draws one page from row <paramref name="row"/> on; returns true while rows are left.</summary>
+        public bool DrawPage(Graphics g, Rectangle bounds, ref int row)
+        {
+            using (Font title = new Font(FontFamily.GenericSansSerif, 14f, FontStyle.Bold))
+            using (Font font = new Font(FontFamily.GenericSansSerif, 9f))
+            {
+                float y = bounds.Top;
+                float h = font.GetHeight(g) + 2;
+                if (row == 0)
+                {
+                    g.DrawString(Title, title, Brushes.Black, bounds.Left, y);
+                    y += title.GetHeight(g) + 6;
+                    foreach (KeyValuePair<string, string> p in Parameters)
+                    {
+                        if (y + h > bounds.Bottom) break;
+                        g.DrawString(p.Key + ": " + p.Value, font, Brushes.Black, bounds.Left, y);
+                        y += h;
+                    }
+                    y += h;
+                }
+                if (Rows == null || Rows.Columns.Count == 0) return false;
+                float w = (float)bounds.Width / Rows.Columns.Count;
+                for (int c = 0; c < Rows.Columns.Count; c++)
+                    g.DrawString(Rows.Columns[c].ColumnName, font, Brushes.Black, new RectangleF(bounds.Left + c * w, y, w, h));
+                y += h;
+                g.DrawLine(Pens.Black, bounds.Left, y, bounds.Right, y);
+                for (; row < Rows.Rows.Count; row++)
+                {
+                    if (y + h > bounds.Bottom) return true;
+                    for (int c = 0; c < Rows.Columns.Count; c++)
+                        g.DrawString(Convert.ToString(Rows.Rows[row][c]), font, Brushes.Black, new RectangleF(bounds.Left + c * w, y, w, h));
+                    y += h;
+                }
+                return false;
+            }
+        }
+
+        /// <summary>Prints the sheet on the default printer; returns when the job is spooled.</summary>
+        public void Print(short copies)
+        {
+            int row = 0;
+            PrintDocument doc = new PrintDocument();
+            doc.DocumentName = Title;
+            doc.PrintController = new StandardPrintController();
+            doc.PrinterSettings.Copies = copies;
+            doc.PrintPage += delegate(object sender, PrintPageEventArgs e) { e.HasMorePages = DrawPage(e.Graphics, e.MarginBounds, ref row); };
+            doc.Print();
+        }
+    }
+
+    /// <summary>The viewer face: a print button, the report name, the parameters and a read-only grid.</summary>
+    internal class SheetView : UserControl
+    {
+        private readonly Label lblTitle = new Label();
+        private readonly TextBox tbParameters = new TextBox();
+        private readonly DataGridView dgvRows = new DataGridView();
+        private ReportSheet sheet;
+
+        public SheetView()
+        {
+            dgvRows.Dock = DockStyle.Fill;
+            dgvRows.ReadOnly = true;
+            dgvRows.AllowUserToAddRows = false;
+            dgvRows.AllowUserToDeleteRows = false;
+            tbParameters.Dock = DockStyle.Top;
+            tbParameters.Multiline = true;
+            tbParameters.ReadOnly = true;
+            tbParameters.ScrollBars = ScrollBars.Vertical;
+            tbParameters.Height = 80;
+            lblTitle.Dock = DockStyle.Top;
+            lblTitle.Font = new Font(lblTitle.Font, FontStyle.Bold);
+            ToolStrip tools = new ToolStrip();
+            tools.Items.Add("打印", null, delegate { if (sheet != null) sheet.Print(1); });
+            Controls.Add(dgvRows);
+            Controls.Add(tbParameters);
+            Controls.Add(lblTitle);
+            Controls.Add(tools);
+        }
+
+        public void ShowSheet(ReportSheet s)
+        {
+            sheet = s;
+            lblTitle.Text = s.Title;
+            List<string> lines = new List<string>();
+            foreach (KeyValuePair<string, string> p in s.Parameters) lines.Add(p.Key + ": " + p.Value);
+            tbParameters.Lines = lines.ToArray();
+            dgvRows.DataSource = s.Rows;
+        }
+    }
+}
