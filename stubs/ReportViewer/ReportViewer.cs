@@ -64,8 +64,8 @@ namespace Microsoft.Reporting.WinForms
             SetParameters(new ReportParameter[] { value });
         }
 
-        /// <summary>Draws the report as PNG pages into the streams the callback hands out; returns the page count.</summary>
-        public int Render(string format, string deviceInfo, CreateStreamCallback createStream, out Warning[] warnings)
+        /// <summary>Draws the report as PNG pages (whatever the device info asks) into the streams the callback hands out.</summary>
+        public void Render(string format, string deviceInfo, CreateStreamCallback createStream, out Warning[] warnings)
         {
             ReportSheet sheet = Sheet();
             int row = 0, pages = 0;
@@ -86,7 +86,6 @@ namespace Microsoft.Reporting.WinForms
                 pages++;
             }
             warnings = new Warning[0];
-            return pages;
         }
 
         internal ReportSheet Sheet()
