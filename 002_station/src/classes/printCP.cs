@@ -99,7 +99,6 @@ namespace station.classes
                 MessageBox.Show("没有找到默认打印机！");
                 return;
             }
-            printDoc.DocumentName = report.ReportEmbeddedResource;
             printDoc.PrintController = new StandardPrintController();
             printDoc.PrintPage += new PrintPageEventHandler(PrintPage);
             m_currentPageIndex = 0;
