@@ -17,7 +17,9 @@ GO
 USE garbedex
 GO
 
--- ts_SellTicket: sold tickets (main fact table)
+-- ts_SellTicket: sold tickets (main fact table). The 45 ordinary columns are exactly the list frmDataBakA
+-- copies without a column list. st_TicketStateDate, which the refund batch sets (frmReturnTicket.cs:353),
+-- is not one of them and so is not here: a 46th column would break that copy (Msg 213).
 CREATE TABLE ts_SellTicket (
     st_TicketID varchar(50) NOT NULL,            -- ticket number; string (quoted everywhere, LIKE prefix search, MIN/MAX as text)
     st_NoOfRunsID varchar(20) NULL,              -- run (班次) code
