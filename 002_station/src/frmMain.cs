@@ -548,6 +548,9 @@ namespace station
 
         private void 结算单统计表按车属单位统计ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            StatManage.JsdReport.frmUnitJsdReport f = new StatManage.JsdReport.frmUnitJsdReport();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 结算单统计表按线路统计ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -664,6 +667,9 @@ namespace station
 
         private void 售票员日统计ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            StatManage.SellReport.frmSellNoOfRunsDayReport f = new StatManage.SellReport.frmSellNoOfRunsDayReport();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 售票员营收统计ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -768,10 +774,16 @@ namespace station
 
         private void 售票员预售统计表ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            StatManage.SellReport.frmSellAdvance f = new StatManage.SellReport.frmSellAdvance();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 预售统计表ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            StatManage.SellReport.frmSellPre f = new StatManage.SellReport.frmSellPre();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 线路车辆装载售票统计表ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -824,6 +836,9 @@ namespace station
 
         private void ToolStripMenuItem109_Click(object sender, EventArgs e)
         {
+            StatManage.JsdReport.frmUnitJsdReport f = new StatManage.JsdReport.frmUnitJsdReport();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 结算单统计线路ToolStripMenuItem_Click(object sender, EventArgs e)

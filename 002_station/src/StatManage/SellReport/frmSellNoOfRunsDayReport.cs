@@ -66,8 +66,8 @@ namespace station.StatManage.SellReport
             // This replaces the select command the helper built from the same SQL.
             MySqlDataAdapter.SelectCommand = new SqlCommand(MySql, connection);
             MySqlCommandBulider = new SqlCommandBuilder(MySqlDataAdapter);//更新修改信息构造
-            // The viewer on this form gets no data source here, so these rows stay in MyDataSet.
             MySqlDataAdapter.Fill(MyDataSet);   //适配器读取记录集
+            new station.classes.printCP().viewSelf(new System.Collections.Generic.Dictionary<string, string>(), reportViewer1, MyDataSet.Tables[0]);
             
         }
         private void frmSellNoOfRunsDayReport_Shown(object sender, EventArgs e)
