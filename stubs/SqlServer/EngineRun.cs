@@ -406,7 +406,11 @@ public sealed partial class Engine
         if (c.ComputedColumnExpression != null)
         {
             var tx = new Tx(this, f, c.ComputedColumnExpression);
-            sb.Append("VARCHAR(255) AS (").Append(tx.R(c.ComputedColumnExpression)).Append(") VIRTUAL");
+            var cx = c.ComputedColumnExpression;
+            while (cx is ParenthesisExpression px) cx = px.Expression;
+            var ctype = cx is CastCall cc ? MariaType(TypeName(cc.DataType)) : cx is ConvertCall cv ? MariaType(TypeName(cv.DataType))
+                : tx.TypeOf(cx) switch { 'I' => "BIGINT", 'N' => "DOUBLE", 'D' => "DATETIME(3)", _ => "VARCHAR(255)" };
+            sb.Append(ctype).Append(" AS (").Append(tx.R(c.ComputedColumnExpression)).Append(") VIRTUAL");
             return sb.ToString();
         }
         var tname = TypeName(c.DataType);
