@@ -18,6 +18,7 @@ public sealed partial class Engine : ISqlEngine
     long lastRowCount;
     int tempSeq;
     List<int> blankNames;
+    static readonly bool trace = Environment.GetEnvironmentVariable("STANDIN_TRACE") == "1";
 
     public Engine(string mariaDbConnectionString, string database)
     {
@@ -35,7 +36,7 @@ public sealed partial class Engine : ISqlEngine
         csb.Database = "";
         conn = new MySqlConnection(csb.ConnectionString);
         conn.Open();
-        Raw("SET SESSION sql_mode = 'NO_BACKSLASH_ESCAPES,NO_ENGINE_SUBSTITUTION', SESSION autocommit = 1");
+        Raw("SET SESSION sql_mode = 'NO_ENGINE_SUBSTITUTION', SESSION autocommit = 1");
         Raw("CREATE DATABASE IF NOT EXISTS tempdb");
         Raw("CREATE DATABASE IF NOT EXISTS master");
         if (string.IsNullOrEmpty(database)) database = "master";
@@ -150,6 +151,22 @@ public sealed partial class Engine : ISqlEngine
     bool DatabaseExists(string db) =>
         Scalar("SELECT 1 FROM information_schema.SCHEMATA WHERE SCHEMA_NAME = @d", ("@d", db.ToLowerInvariant())) != null;
 
+    /// <summary>SQL Server wording for the errors the program is most likely to meet.</summary>
+    static string MapMessage(MySqlException e)
+    {
+        var m = System.Text.RegularExpressions.Regex.Match(e.Message, "'([^']*)'");
+        var name = m.Success ? m.Groups[1].Value : "";
+        switch (e.Number)
+        {
+            case 1146: return $"Invalid object name '{name.Substring(name.IndexOf('.') + 1)}'.";
+            case 1054: return $"Invalid column name '{name}'.";
+            case 1062: return $"Violation of PRIMARY KEY constraint. Cannot insert duplicate key. The duplicate key value is ({name}).";
+            case 1048: return $"Cannot insert the value NULL into column '{name}'; column does not allow nulls. INSERT fails.";
+            case 1136: return "Column name or number of supplied values does not match table definition.";
+        }
+        return e.Message;
+    }
+
     static int MapError(MySqlException e) => e.Number switch
     {
         1146 => 208, 1054 => 207, 1062 => 2627, 1064 => 102, 1049 => 911, 1050 => 2714, 1136 => 213,
@@ -163,6 +180,7 @@ public sealed partial class Engine : ISqlEngine
     /// <summary>Runs one translated statement; SELECTs go to the sink (unless captured).</summary>
     long Exec(string sql, Frame f, bool query, bool toSink = true, List<ResultSet> capture = null)
     {
+        if (trace) Console.Error.WriteLine("[sql] " + sql);
         using var cmd = new MySqlCommand(sql, conn);
         AddParams(cmd, sql, f);
         if (!query)

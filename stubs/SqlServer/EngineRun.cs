@@ -40,7 +40,7 @@ public sealed partial class Engine
         }
         catch (MySqlException ex)
         {
-            Fail(f, MapError(ex), ex.Message, st.StartLine);
+            Fail(f, MapError(ex), MapMessage(ex), st.StartLine);
         }
         catch (SqlError ex)
         {

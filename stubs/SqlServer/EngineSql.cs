@@ -84,7 +84,8 @@ public sealed partial class Engine
                 case TSqlTokenType.QuotedIdentifier: return Q(Unbracket(t.Text));
                 case TSqlTokenType.Identifier: return NeedsQuote(t.Text) ? Q(t.Text) : t.Text;
                 case TSqlTokenType.Variable: return "@" + t.Text.Substring(1).ToLowerInvariant();
-                case TSqlTokenType.UnicodeStringLiteral: return t.Text.Substring(1);
+                case TSqlTokenType.UnicodeStringLiteral: return t.Text.Substring(1).Replace("\\", "\\\\");
+                case TSqlTokenType.AsciiStringLiteral: return t.Text.Replace("\\", "\\\\");
                 default: return t.Text;
             }
         }
@@ -133,6 +134,8 @@ public sealed partial class Engine
                 case VariableTableReference vt:
                     return e.TableVar(vt.Variable.Name, f) + (vt.Alias != null ? " AS " + Q(vt.Alias.Value.ToLowerInvariant()) : "");
                 case LikePredicate lp: return Like(lp);
+                case ExistsPredicate ep: return "EXISTS (" + R(ep.Subquery.QueryExpression) + ")";
+                case ScalarSubquery sq: return "(" + R(sq.QueryExpression) + ")";
                 case BooleanComparisonExpression bc when bc.ComparisonType == BooleanComparisonType.NotEqualToExclamation:
                     return R(bc.FirstExpression) + " <> " + R(bc.SecondExpression);
             }
@@ -172,7 +175,7 @@ public sealed partial class Engine
             }
         }
 
-        internal static string Lit(string s) => "'" + s.Replace("'", "''") + "'";
+        internal static string Lit(string s) => "'" + s.Replace("\\", "\\\\").Replace("'", "''") + "'";
 
         // ------------------------------------------------------------ types (for + and CONVERT)
 
@@ -452,10 +455,10 @@ public sealed partial class Engine
         {
             var first = R(lp.FirstExpression);
             var not = lp.NotDefined ? " NOT" : "";
-            if (lp.SecondExpression is StringLiteral pat && lp.EscapeExpression == null && pat.Value.Contains('['))
+            if (lp.SecondExpression is StringLiteral pat && lp.EscapeExpression == null && (pat.Value.Contains('[') || pat.Value.Contains('\\')))
             {
                 var (like, regex) = ConvertPattern(pat.Value);
-                if (like != null) return $"{first}{not} LIKE {Lit(like)} ESCAPE '\\'";
+                if (like != null) return $"{first}{not} LIKE {Lit(like)} ESCAPE '\\\\'";
                 return $"{first}{not} REGEXP {Lit(regex)}";
             }
             var s = $"{first}{not} LIKE {R(lp.SecondExpression)}";
