@@ -201,6 +201,7 @@ public sealed partial class Engine : ISqlEngine
                 blankNames = null;
             }
             total += rs.Rows.Count;
+            if (fmtOnly) rs.Rows.Clear();
             capture?.Add(rs);
             if (toSink) f.Sink.Rows(rs);
         } while (rd.NextResult());

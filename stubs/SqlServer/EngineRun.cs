@@ -26,6 +26,7 @@ public sealed partial class Engine
     sealed class LoopJump : Exception { public bool Break; public LoopJump(bool b) { Break = b; } }
 
     int lastError;
+    bool fmtOnly;
 
     void Done(Frame f, long? count) => f.Sink.Done(noCount ? null : count);
 
@@ -71,6 +72,11 @@ public sealed partial class Engine
 
     void RunStatement(TSqlStatement st, Frame f)
     {
+        if (fmtOnly && st is InsertStatement or UpdateStatement or DeleteStatement or TruncateTableStatement or ExecuteStatement)
+        {
+            Done(f, null); // SET FMTONLY ON: only result shapes are wanted
+            return;
+        }
         switch (st)
         {
             case SelectStatement s: RunSelect(s, f); return;
@@ -130,6 +136,7 @@ public sealed partial class Engine
             case PredicateSetStatement ps:
                 if ((ps.Options & SetOptions.NoCount) != 0) noCount = ps.IsOn;
                 if ((ps.Options & SetOptions.XactAbort) != 0) xactAbort = ps.IsOn;
+                if ((ps.Options & SetOptions.FmtOnly) != 0) fmtOnly = ps.IsOn;
                 return;
             case SetVariableStatement sv: SetVariable(sv, f); return;
             case SetOnOffStatement: case SetCommandStatement: case SetTransactionIsolationLevelStatement:
@@ -252,6 +259,12 @@ public sealed partial class Engine
             var cols = InsertableColumns(nt.SchemaObject);
             if (cols != null) sb.Append(" (").Append(string.Join(", ", cols.Select(Q))).Append(')');
         }
+        var names = spec.Columns.Count > 0 ? spec.Columns.Select(c => c.MultiPartIdentifier.Identifiers.Last().Value).ToList()
+            : spec.Target is NamedTableReference nt2 ? AllColumns(nt2.SchemaObject) : null;
+        if (spec.InsertSource is ValuesInsertSource vs && names != null)
+            foreach (var row in vs.RowValues)
+                for (int i = 0; i < row.ColumnValues.Count && i < names.Count; i++)
+                    if (ColumnCategory(names[i]) == 'D') tx.MarkDate(row.ColumnValues[i]);
         switch (spec.InsertSource)
         {
             case ValuesInsertSource v when v.IsDefaultValues: sb.Append(" VALUES ()"); break;
@@ -264,8 +277,12 @@ public sealed partial class Engine
 
     /// <summary>The columns an INSERT without a column list fills: all but identity (AUTO_INCREMENT)
     /// and computed ones; null when that is every column.</summary>
-    List<string> InsertableColumns(SchemaObjectName so)
+    List<string> InsertableColumns(SchemaObjectName so) => TableColumns(so, true);
+    List<string> AllColumns(SchemaObjectName so) => TableColumns(so, false);
+
+    List<string> TableColumns(SchemaObjectName so, bool insertable)
     {
+        if (so.BaseIdentifier.Value.StartsWith("#")) return null;
         var db = (so.DatabaseIdentifier?.Value ?? database).ToLowerInvariant();
         var t = so.BaseIdentifier.Value.ToLowerInvariant();
         var all = new List<string>();
@@ -277,10 +294,10 @@ public sealed partial class Engine
         while (rd.Read())
         {
             var extra = rd.IsDBNull(1) ? "" : rd.GetString(1).ToLowerInvariant();
-            if (extra.Contains("auto_increment") || extra.Contains("generated")) { skipped = true; continue; }
+            if (insertable && (extra.Contains("auto_increment") || extra.Contains("generated"))) { skipped = true; continue; }
             all.Add(rd.GetString(0));
         }
-        return skipped ? all : null;
+        return skipped || !insertable ? all : null;
     }
 
     string Update(UpdateStatement up, Frame f)
@@ -332,6 +349,7 @@ public sealed partial class Engine
     {
         if (c is not AssignmentSetClause a) throw new SqlError(50000, "Unsupported SET clause.");
         if (a.Variable != null) throw new SqlError(50000, "UPDATE ... SET @variable is not supported by the SQL Server stand-in.");
+        if (ColumnCategory(a.Column.MultiPartIdentifier.Identifiers.Last().Value) == 'D') tx.MarkDate(a.NewValue);
         var col = tx.R(a.Column);
         var val = tx.R(a.NewValue);
         return a.AssignmentKind switch

@@ -16,6 +16,7 @@ public sealed partial class Engine
         readonly HashSet<TSqlFragment> active = new();
         readonly HashSet<Identifier> lowerIds = new();
         readonly HashSet<Identifier> dropIds = new();
+        readonly HashSet<StringLiteral> dateLits = new();
         readonly Dictionary<string, QueryExpression> derived = new(StringComparer.OrdinalIgnoreCase);
 
         public Tx(Engine e, Frame f, TSqlFragment root)
@@ -112,7 +113,7 @@ public sealed partial class Engine
                 case ColumnReferenceExpression cr: return Column(cr);
                 case VariableReference v: return "@" + v.Name.Substring(1).ToLowerInvariant();
                 case GlobalVariableExpression g: return Global(g);
-                case StringLiteral s: return Lit(s.Value);
+                case StringLiteral s: return Lit(dateLits.Contains(s) ? NormalizeDate(s.Value) : s.Value);
                 case MoneyLiteral m: return m.Value.TrimStart('$');
                 case BinaryExpression b: return Binary(b);
                 case FunctionCall fc: return Function(fc);
@@ -136,8 +137,15 @@ public sealed partial class Engine
                 case LikePredicate lp: return Like(lp);
                 case ExistsPredicate ep: return "EXISTS (" + R(ep.Subquery.QueryExpression) + ")";
                 case ScalarSubquery sq: return "(" + R(sq.QueryExpression) + ")";
-                case BooleanComparisonExpression bc when bc.ComparisonType == BooleanComparisonType.NotEqualToExclamation:
-                    return R(bc.FirstExpression) + " <> " + R(bc.SecondExpression);
+                case BooleanComparisonExpression bc:
+                    if (TypeOf(bc.FirstExpression) == 'D') MarkDate(bc.SecondExpression);
+                    if (TypeOf(bc.SecondExpression) == 'D') MarkDate(bc.FirstExpression);
+                    if (bc.ComparisonType == BooleanComparisonType.NotEqualToExclamation)
+                        return R(bc.FirstExpression) + " <> " + R(bc.SecondExpression);
+                    return null;
+                case BooleanTernaryExpression bt:
+                    if (TypeOf(bt.FirstExpression) == 'D') { MarkDate(bt.SecondExpression); MarkDate(bt.ThirdExpression); }
+                    return null;
             }
             return null;
         }
@@ -173,6 +181,23 @@ public sealed partial class Engine
                 case "@@SERVERNAME": return Lit(Environment.MachineName);
                 default: return "NULL";
             }
+        }
+
+        /// <summary>A string literal compared with or written into a datetime: SQL Server reads the
+        /// text formats the program builds (DateTime.ToString() of the culture included).</summary>
+        internal void MarkDate(ScalarExpression x)
+        {
+            while (x is ParenthesisExpression p) x = p.Expression;
+            if (x is StringLiteral s) dateLits.Add(s);
+        }
+
+        static string NormalizeDate(string v)
+        {
+            var styles = System.Globalization.DateTimeStyles.AllowWhiteSpaces;
+            if (DateTime.TryParse(v, System.Globalization.CultureInfo.InvariantCulture, styles, out var d) ||
+                DateTime.TryParse(v, new System.Globalization.CultureInfo("zh-CN"), styles, out d))
+                return d.ToString(d.TimeOfDay == TimeSpan.Zero && v.Trim().Length <= 10 ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss.fff");
+            return v;
         }
 
         internal static string Lit(string s) => "'" + s.Replace("\\", "\\\\").Replace("'", "''") + "'";
