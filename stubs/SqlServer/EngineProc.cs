@@ -102,7 +102,7 @@ public sealed partial class Engine
             if (a == null && pos < args.Count && args[pos].Name == null) a = args[pos];
             pos++;
             object val;
-            if (a != null && !(a.Value is string s && s == "default" && false)) val = a.Value;
+            if (a != null) val = a.Value;
             else if (p.Value != null) val = Evaluate(p.Value, f);
             else throw new SqlError(201, $"Procedure or function '{pname}' expects parameter '{pn}', which was not supplied.");
             f.Vars[VarKey(pn)] = new Var { Type = type, Value = Coerce(val, type) };

@@ -47,6 +47,10 @@ public sealed partial class Engine
         {
             Fail(f, ex.Number, ex.Message, ex.Line > 1 ? ex.Line : st.StartLine, ex.Severity);
         }
+        catch (Exception ex) when (ex is not BatchAbort and not ProcReturn and not LoopJump)
+        {
+            Fail(f, ex is InvalidCastException or FormatException or OverflowException ? 245 : 50000, ex.Message, st.StartLine);
+        }
     }
 
     void Fail(Frame f, int number, string message, int line, byte severity = 16)
