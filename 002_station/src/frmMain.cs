@@ -300,6 +300,8 @@ namespace station
 
         private void 转换存储数据库ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            SystemManage.frmDataBak f = new SystemManage.frmDataBak();
+            f.ShowDialog();
         }
 
         private void 修改密码ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -956,6 +958,8 @@ namespace station
 
         private void 文件下载ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            SystemManage.frmUpload f = new SystemManage.frmUpload();
+            f.ShowDialog();
         }
 
         private void frmMain_KeyDown(object sender, KeyEventArgs e)
