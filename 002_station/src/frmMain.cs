@@ -436,6 +436,9 @@ namespace station
 
         private void 废票查询ToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
+            QueryManage.SellQuery.frmErrQuery f = new QueryManage.SellQuery.frmErrQuery();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 票价查询ToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -452,6 +455,9 @@ namespace station
 
         private void toolStripMenuItem164_Click(object sender, EventArgs e)
         {
+            WebTkManage.frmSearchOrderInfo f = new WebTkManage.frmSearchOrderInfo();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 保险单领用ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -504,6 +510,9 @@ namespace station
 
         private void 检票查询ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            QueryManage.CheckTicketQuery.frmCheckTicketQuery f = new QueryManage.CheckTicketQuery.frmCheckTicketQuery();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 未检票查询ToolStripMenuItem_Click_1(object sender, EventArgs e)
@@ -704,10 +713,16 @@ namespace station
 
         private void 废票查询ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            QueryManage.SellQuery.frmErrQuery f = new QueryManage.SellQuery.frmErrQuery();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 检票查询ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            QueryManage.CheckTicketQuery.frmCheckTicketQuery f = new QueryManage.CheckTicketQuery.frmCheckTicketQuery();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 未检票查询ToolStripMenuItem_Click(object sender, EventArgs e)

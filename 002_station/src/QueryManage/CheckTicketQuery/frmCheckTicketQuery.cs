@@ -9,7 +9,6 @@ using System.CodeDom.Compiler;
 using ClassLibrary;
 using station.classes;
 using Microsoft.Reporting.WinForms;
-using station.classMembers;
 
 
 

@@ -119,7 +119,7 @@ namespace station.QueryManage.SellQuery
 
         private void tbReturnUserID_DoubleClick(object sender, EventArgs e)
         {
-            ClassLibrary.frmDateQuery m = new ClassLibrary.frmDateQuery();
+            frmDateQuery m = new frmDateQuery();
             m.Text = "用户";
             m.MySql = "SELECT  ui_UserID AS 用户编号, ui_UserName AS 用户姓名,"
                     + " ui_UserType AS 用户类型, ui_Remark AS 备注 FROM ts_UsInfor";
