@@ -36,15 +36,30 @@ public sealed partial class TdsSink : IResultSink
         if (rs == null || rs.Columns.Count == 0) return;
         Next();
         var cols = rs.Columns;
+        var types = new ColType[cols.Count];
+        var lengths = new int[cols.Count];
+        for (int i = 0; i < cols.Count; i++)
+        {
+            types[i] = cols[i].Type;
+            lengths[i] = cols[i].MaxLength;
+            // a value longer than 8000 bytes needs a (n)varchar(max) / varbinary(max) column
+            if (lengths[i] >= 0 && TdsTypes.TooLong(types[i], rs.Rows, i))
+            {
+                lengths[i] = -1;
+                if (types[i] == ColType.Char) types[i] = ColType.VarChar;
+                if (types[i] == ColType.NChar) types[i] = ColType.NVarChar;
+            }
+        }
         W.Byte(0x81);
         W.UShort(cols.Count);
-        foreach (var c in cols)
+        for (int i = 0; i < cols.Count; i++)
         {
+            var c = cols[i];
             W.UInt(0);                                      // user type
             // nullable, updateable unknown; SqlClient reads a non-nullable int, bit, float, money or
             // datetime column as the fixed-length type, so those always say nullable
             W.UShort(c.Nullable || TdsTypes.HasFixedType(c.Type) ? 0x09 : 0x08);
-            TdsTypes.WriteTypeInfo(W, c.Type, c.MaxLength, c.Precision, c.Scale);
+            TdsTypes.WriteTypeInfo(W, types[i], lengths[i], c.Precision, c.Scale);
             if (TdsTypes.IsLongType(c.Type)) W.Byte(0);     // table name: no parts
             W.BVarChar(c.Name ?? "");
         }
@@ -54,7 +69,7 @@ public sealed partial class TdsSink : IResultSink
             for (int i = 0; i < cols.Count; i++)
             {
                 var c = cols[i];
-                TdsTypes.WriteValue(W, c.Type, c.MaxLength, c.Precision, c.Scale, row != null && i < row.Length ? row[i] : null);
+                TdsTypes.WriteValue(W, types[i], lengths[i], c.Precision, c.Scale, row != null && i < row.Length ? row[i] : null);
             }
         }
         _rowsSinceDone = true;

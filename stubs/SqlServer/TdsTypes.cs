@@ -151,11 +151,7 @@ public static class TdsTypes
                     byte[] b = v == null ? null : ToBytes(t, v);
                     if (IsPlp(t, maxLength)) WritePlp(w, b);
                     else if (b == null) w.UShort(0xFFFF);
-                    else
-                    {
-                        if (b.Length > 8000) b = b.AsSpan(0, 8000).ToArray();   // longer than a non-max column can hold
-                        w.UShort(b.Length); w.Bytes(b);
-                    }
+                    else { w.UShort(b.Length); w.Bytes(b); }
                 }
                 break;
             case ColType.Text: case ColType.NText: case ColType.Image:
@@ -169,6 +165,18 @@ public static class TdsTypes
                 break;
             default: throw new NotSupportedException("type " + t);
         }
+    }
+
+    /// <summary>Whether a value of a non-max string or binary column is longer than 8000 bytes.</summary>
+    public static bool TooLong(ColType t, List<object[]> rows, int i)
+    {
+        if (t is not (ColType.VarChar or ColType.Char or ColType.NVarChar or ColType.NChar or ColType.VarBinary)) return false;
+        foreach (var row in rows)
+        {
+            object v = row != null && i < row.Length ? row[i] : null;
+            if (v is byte[] b ? b.Length > 8000 : v is string s && s.Length > 4000 && ToBytes(t, s).Length > 8000) return true;
+        }
+        return false;
     }
 
     static void WritePlp(TdsWriter w, byte[] b)
