@@ -34,22 +34,34 @@ public sealed partial class TdsSink : IResultSink
     public void Rows(ResultSet rs)
     {
         if (rs == null || rs.Columns.Count == 0) return;
-        Next();
         var cols = rs.Columns;
         var types = new ColType[cols.Count];
         var lengths = new int[cols.Count];
-        for (int i = 0; i < cols.Count; i++)
+        for (int i = 0; i < cols.Count; i++) { types[i] = cols[i].Type; lengths[i] = cols[i].MaxLength; }
+        var rows = new List<object[]>(rs.Rows.Count);
+        foreach (var row in rs.Rows)
         {
-            types[i] = cols[i].Type;
-            lengths[i] = cols[i].MaxLength;
-            // a value longer than 8000 bytes needs a (n)varchar(max) / varbinary(max) column
-            if (lengths[i] >= 0 && TdsTypes.TooLong(types[i], rs.Rows, i))
+            var values = new object[cols.Count];
+            for (int i = 0; i < cols.Count; i++)
             {
-                lengths[i] = -1;
-                if (types[i] == ColType.Char) types[i] = ColType.VarChar;
-                if (types[i] == ColType.NChar) types[i] = ColType.NVarChar;
+                var c = cols[i];
+                try { values[i] = TdsTypes.Prepare(c.Type, c.Precision, c.Scale, row != null && i < row.Length ? row[i] : null); }
+                catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
+                {
+                    Error(245, 16, $"Conversion failed when converting the value '{row[i]}' to data type {c.Type.ToString().ToLowerInvariant()}.", 1);
+                    return;
+                }
+                // a value longer than 8000 bytes needs a (n)varchar(max) / varbinary(max) column
+                if (lengths[i] >= 0 && TdsTypes.TooLong(types[i], values[i]))
+                {
+                    lengths[i] = -1;
+                    if (types[i] == ColType.Char) types[i] = ColType.VarChar;
+                    if (types[i] == ColType.NChar) types[i] = ColType.NVarChar;
+                }
             }
+            rows.Add(values);
         }
+        Next();
         W.Byte(0x81);
         W.UShort(cols.Count);
         for (int i = 0; i < cols.Count; i++)
@@ -63,14 +75,11 @@ public sealed partial class TdsSink : IResultSink
             if (TdsTypes.IsLongType(c.Type)) W.Byte(0);     // table name: no parts
             W.BVarChar(c.Name ?? "");
         }
-        foreach (var row in rs.Rows)
+        foreach (var values in rows)
         {
             W.Byte(0xD1);
             for (int i = 0; i < cols.Count; i++)
-            {
-                var c = cols[i];
-                TdsTypes.WriteValue(W, types[i], lengths[i], c.Precision, c.Scale, row != null && i < row.Length ? row[i] : null);
-            }
+                TdsTypes.WriteValue(W, types[i], lengths[i], cols[i].Precision, cols[i].Scale, values[i]);
         }
         _rowsSinceDone = true;
     }
@@ -164,14 +173,18 @@ public sealed partial class TdsSink : IResultSink
             {
                 var p = ps[i];
                 if (!p.IsOutput) continue;
+                object v;
+                try { v = TdsTypes.Prepare(p.Type, p.Precision, p.Scale, p.Value); }
+                catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { v = null; }
+                int length = TdsTypes.TooLong(p.Type, v) ? -1 : p.MaxLength;
                 W.Byte(0xAC);
                 W.UShort(firstOrdinal + i);
                 W.BVarChar(p.Name ?? "");
                 W.Byte(0x01);
                 W.UInt(0);
                 W.UShort(0x01);
-                TdsTypes.WriteTypeInfo(W, p.Type, p.MaxLength, p.Precision, p.Scale);
-                TdsTypes.WriteValue(W, p.Type, p.MaxLength, p.Precision, p.Scale, p.Value);
+                TdsTypes.WriteTypeInfo(W, p.Type, length, p.Precision, p.Scale);
+                TdsTypes.WriteValue(W, p.Type, length, p.Precision, p.Scale, v);
             }
         _pending = true;
         _pendingToken = 0xFE;

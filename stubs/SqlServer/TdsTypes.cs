@@ -101,45 +101,71 @@ public static class TdsTypes
         }
     }
 
-    public static void WriteValue(TdsWriter w, ColType t, int maxLength, byte precision, byte scale, object v)
+    /// <summary>Converts a value to what its column sends: the CLR number or date type, text and
+    /// binary as bytes (GBK or UTF-16), decimals scaled to integers. Throws when it does not convert,
+    /// before anything of the row is written.</summary>
+    public static object Prepare(ColType t, byte precision, byte scale, object v)
     {
-        if (v is DBNull) v = null;
+        if (v == null || v is DBNull) return null;
+        var inv = CultureInfo.InvariantCulture;
         switch (t)
         {
-            case ColType.Int: if (v == null) w.Byte(0); else { w.Byte(4); w.Int(Convert.ToInt32(v, CultureInfo.InvariantCulture)); } break;
-            case ColType.BigInt: if (v == null) w.Byte(0); else { w.Byte(8); w.Long(Convert.ToInt64(v, CultureInfo.InvariantCulture)); } break;
-            case ColType.SmallInt: if (v == null) w.Byte(0); else { w.Byte(2); w.UShort((ushort)Convert.ToInt16(v, CultureInfo.InvariantCulture)); } break;
-            case ColType.TinyInt: if (v == null) w.Byte(0); else { w.Byte(1); w.Byte(Convert.ToByte(v, CultureInfo.InvariantCulture)); } break;
-            case ColType.Bit: if (v == null) w.Byte(0); else { w.Byte(1); w.Byte(ToBool(v) ? (byte)1 : (byte)0); } break;
+            case ColType.Int: return Convert.ToInt32(v, inv);
+            case ColType.BigInt: return Convert.ToInt64(v, inv);
+            case ColType.SmallInt: return Convert.ToInt16(v, inv);
+            case ColType.TinyInt: return Convert.ToByte(v, inv);
+            case ColType.Bit: return ToBool(v);
+            case ColType.Decimal:
+                if (precision == 0) precision = 18;
+                return ScaledInteger(Convert.ToDecimal(v, inv), Math.Min(scale, precision));
+            case ColType.Money: return (long)decimal.Round(Convert.ToDecimal(v, inv) * 10000m, 0, MidpointRounding.AwayFromZero);
+            case ColType.Float: return Convert.ToDouble(v, inv);
+            case ColType.Real: return Convert.ToSingle(v, inv);
+            case ColType.DateTime:
+                return v is DateTime dt ? dt : v is DateTimeOffset dto ? dto.DateTime : v is DateOnly d ? d.ToDateTime(TimeOnly.MinValue)
+                    : Convert.ToDateTime(v, inv);
+            case ColType.VarBinary: case ColType.Image:
+                return v is byte[] bytes ? bytes : Gbk.GetBytes(ToText(v));
+            default:
+                string text = v is byte[] raw ? Gbk.GetString(raw) : ToText(v);
+                return t == ColType.NVarChar || t == ColType.NChar || t == ColType.NText ? Encoding.Unicode.GetBytes(text) : Gbk.GetBytes(text);
+        }
+    }
+
+    /// <summary>Writes a value that Prepare converted.</summary>
+    public static void WriteValue(TdsWriter w, ColType t, int maxLength, byte precision, byte scale, object v)
+    {
+        switch (t)
+        {
+            case ColType.Int: if (v == null) w.Byte(0); else { w.Byte(4); w.Int((int)v); } break;
+            case ColType.BigInt: if (v == null) w.Byte(0); else { w.Byte(8); w.Long((long)v); } break;
+            case ColType.SmallInt: if (v == null) w.Byte(0); else { w.Byte(2); w.UShort((ushort)(short)v); } break;
+            case ColType.TinyInt: if (v == null) w.Byte(0); else { w.Byte(1); w.Byte((byte)v); } break;
+            case ColType.Bit: if (v == null) w.Byte(0); else { w.Byte(1); w.Byte((bool)v ? (byte)1 : (byte)0); } break;
             case ColType.Decimal:
                 if (v == null) { w.Byte(0); break; }
                 {
                     if (precision == 0) precision = 18;
-                    if (scale > precision) scale = precision;
                     int n = DecimalBytes(precision);
-                    BigInteger m = ScaledInteger(Convert.ToDecimal(v, CultureInfo.InvariantCulture), scale);
-                    w.Byte((byte)(1 + n));
-                    w.Byte(m.Sign < 0 ? (byte)0 : (byte)1);
+                    var m = (BigInteger)v;
                     var mag = BigInteger.Abs(m).ToByteArray(isUnsigned: true, isBigEndian: false);
                     var buf = new byte[Math.Max(n, mag.Length)];
                     mag.CopyTo(buf, 0);
+                    w.Byte((byte)(1 + n));
+                    w.Byte(m.Sign < 0 ? (byte)0 : (byte)1);
                     w.Bytes(buf.AsSpan(0, n));
                 }
                 break;
             case ColType.Money:
                 if (v == null) { w.Byte(0); break; }
-                {
-                    long m = (long)decimal.Round(Convert.ToDecimal(v, CultureInfo.InvariantCulture) * 10000m, 0, MidpointRounding.AwayFromZero);
-                    w.Byte(8); w.Int((int)(m >> 32)); w.UInt((uint)m);
-                }
+                { long m = (long)v; w.Byte(8); w.Int((int)(m >> 32)); w.UInt((uint)m); }
                 break;
-            case ColType.Float: if (v == null) w.Byte(0); else { w.Byte(8); w.Double(Convert.ToDouble(v, CultureInfo.InvariantCulture)); } break;
-            case ColType.Real: if (v == null) w.Byte(0); else { w.Byte(4); w.Float(Convert.ToSingle(v, CultureInfo.InvariantCulture)); } break;
+            case ColType.Float: if (v == null) w.Byte(0); else { w.Byte(8); w.Double((double)v); } break;
+            case ColType.Real: if (v == null) w.Byte(0); else { w.Byte(4); w.Float((float)v); } break;
             case ColType.DateTime:
                 if (v == null) { w.Byte(0); break; }
                 {
-                    DateTime d = v is DateTime dt ? dt : v is DateTimeOffset dto ? dto.DateTime : v is DateOnly dO ? dO.ToDateTime(TimeOnly.MinValue)
-                        : Convert.ToDateTime(v, CultureInfo.InvariantCulture);
+                    var d = (DateTime)v;
                     int days = (int)Math.Floor((d.Date - Epoch1900).TotalDays);
                     long ticks300 = (long)Math.Round(d.TimeOfDay.Ticks * 300.0 / TimeSpan.TicksPerSecond);
                     if (ticks300 >= 300L * 86400) { days++; ticks300 = 0; }
@@ -148,7 +174,7 @@ public static class TdsTypes
                 break;
             case ColType.VarChar: case ColType.Char: case ColType.NVarChar: case ColType.NChar: case ColType.VarBinary:
                 {
-                    byte[] b = v == null ? null : ToBytes(t, v);
+                    var b = (byte[])v;
                     if (IsPlp(t, maxLength)) WritePlp(w, b);
                     else if (b == null) w.UShort(0xFFFF);
                     else { w.UShort(b.Length); w.Bytes(b); }
@@ -157,7 +183,7 @@ public static class TdsTypes
             case ColType.Text: case ColType.NText: case ColType.Image:
                 if (v == null) { w.Byte(0); break; }
                 {
-                    byte[] b = ToBytes(t, v);
+                    var b = (byte[])v;
                     w.Byte(16); w.Bytes(new byte[16]);       // text pointer
                     w.Bytes(new byte[8]);                    // timestamp
                     w.Int(b.Length); w.Bytes(b);
@@ -167,17 +193,10 @@ public static class TdsTypes
         }
     }
 
-    /// <summary>Whether a value of a non-max string or binary column is longer than 8000 bytes.</summary>
-    public static bool TooLong(ColType t, List<object[]> rows, int i)
-    {
-        if (t is not (ColType.VarChar or ColType.Char or ColType.NVarChar or ColType.NChar or ColType.VarBinary)) return false;
-        foreach (var row in rows)
-        {
-            object v = row != null && i < row.Length ? row[i] : null;
-            if (v is byte[] b ? b.Length > 8000 : v is string s && s.Length > 4000 && ToBytes(t, s).Length > 8000) return true;
-        }
-        return false;
-    }
+    /// <summary>Whether a prepared value of a non-max string or binary column is longer than 8000 bytes.</summary>
+    public static bool TooLong(ColType t, object prepared) =>
+        t is ColType.VarChar or ColType.Char or ColType.NVarChar or ColType.NChar or ColType.VarBinary
+        && prepared is byte[] b && b.Length > 8000;
 
     static void WritePlp(TdsWriter w, byte[] b)
     {
@@ -190,17 +209,9 @@ public static class TdsTypes
     static bool ToBool(object v) => v switch
     {
         bool b => b,
-        string s => s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase),
+        string s => s.Trim() == "1" || s.Trim().Equals("true", StringComparison.OrdinalIgnoreCase),
         _ => Convert.ToInt64(v, CultureInfo.InvariantCulture) != 0,
     };
-
-    static byte[] ToBytes(ColType t, object v)
-    {
-        if (t == ColType.VarBinary || t == ColType.Image)
-            return v is byte[] bytes ? bytes : v is string s0 ? Gbk.GetBytes(s0) : Gbk.GetBytes(ToText(v));
-        string s = v is byte[] raw ? Gbk.GetString(raw) : ToText(v);
-        return t == ColType.NVarChar || t == ColType.NChar || t == ColType.NText ? Encoding.Unicode.GetBytes(s) : Gbk.GetBytes(s);
-    }
 
     /// <summary>A value as SQL Server converts it to text.</summary>
     static string ToText(object v) => v switch
@@ -212,9 +223,9 @@ public static class TdsTypes
         _ => v.ToString(),
     };
 
-    static BigInteger ScaledInteger(decimal d, byte scale)
+    static BigInteger ScaledInteger(decimal d, int scale)
     {
-        d = decimal.Round(d, Math.Min((int)scale, 28), MidpointRounding.AwayFromZero);
+        d = decimal.Round(d, Math.Min(scale, 28), MidpointRounding.AwayFromZero);
         int[] bits = decimal.GetBits(d);
         int s = (bits[3] >> 16) & 0xFF;
         var m = new BigInteger((uint)bits[0]) | (new BigInteger((uint)bits[1]) << 32) | (new BigInteger((uint)bits[2]) << 64);

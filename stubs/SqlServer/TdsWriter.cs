@@ -13,7 +13,6 @@ public sealed class TdsWriter
     int _pos = 8;
     byte _packetId = 1;
     public ushort Spid = 51;
-    static readonly bool Trace = Environment.GetEnvironmentVariable("STANDIN_TRACE") == "1";
 
     public TdsWriter(Stream net, int packetSize)
     {
@@ -36,7 +35,6 @@ public sealed class TdsWriter
         BinaryPrimitives.WriteUInt16BigEndian(_buf.AsSpan(4), Spid);
         _buf[6] = _packetId++;
         _buf[7] = 0;
-        if (Trace) Console.Error.WriteLine("S> " + Convert.ToHexString(_buf, 0, _pos));
         _net.Write(_buf, 0, _pos);
         _pos = 8;
     }
