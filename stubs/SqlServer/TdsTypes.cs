@@ -122,6 +122,7 @@ public static class TdsTypes
             case ColType.Float: return Convert.ToDouble(v, inv);
             case ColType.Real: return Convert.ToSingle(v, inv);
             case ColType.DateTime:
+                if (v is DateTime zero && zero == DateTime.MinValue) return null;     // MariaDB's zero date
                 return v is DateTime dt ? dt : v is DateTimeOffset dto ? dto.DateTime : v is DateOnly d ? d.ToDateTime(TimeOnly.MinValue)
                     : Convert.ToDateTime(v, inv);
             case ColType.VarBinary: case ColType.Image:
