@@ -856,10 +856,16 @@ namespace station
 
         private void 包车ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            CharterManage.frmCharter f = new CharterManage.frmCharter();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 包车结算ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            CharterManage.frmCharterSettlement f = new CharterManage.frmCharterSettlement();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 包车统计表按车辆统计ToolStripMenuItem_Click(object sender, EventArgs e)

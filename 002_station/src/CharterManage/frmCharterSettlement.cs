@@ -725,6 +725,7 @@ namespace station.CharterManage
             style2.SelectionForeColor = SystemColors.HighlightText;
             style2.WrapMode = DataGridViewTriState.False;
             this.dgvCharterTemp.ColumnHeadersDefaultCellStyle = style2;
+            this.dgvCharterTemp.ContextMenuStrip = this.contextMenuStrip1;
             this.dgvCharterTemp.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvCharterTemp.Columns.AddRange(new DataGridViewColumn[] { this.包车单号, this.车辆编号, this.车牌号, this.车型ID, this.车型, this.车属单位, this.座位数, this.开始日期, this.结束日期, this.天数, this.线路ID, this.线路, this.包车费, this.站务费, this.提成比例, this.客运代理费, this.结算金额, this.操作员ID, this.操作员, 
                 this.操作日期时间, this.结算员ID, this.结算员, this.结算日期时间, this.结算单号, this.备注 });
@@ -738,6 +739,7 @@ namespace station.CharterManage
             this.dgvCharterTemp.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgvCharterTemp.Size = new Size(818, 0x164);
             this.dgvCharterTemp.TabIndex = 2;
+            this.dgvCharterTemp.RowPostPaint += new DataGridViewRowPostPaintEventHandler(this.dgvCharterTemp_RowPostPaint);
             // 
             // 包车单号
             // 
