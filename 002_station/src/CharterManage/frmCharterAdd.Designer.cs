@@ -200,7 +200,9 @@ namespace station.CharterManage
             // 
             // dtpBeginDate
             // 
+            this.dtpBeginDate.CustomFormat = "yyyy-MM-dd";
             this.dtpBeginDate.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dtpBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpBeginDate.Location = new System.Drawing.Point(100, 244);
             this.dtpBeginDate.Name = "dtpBeginDate";
             this.dtpBeginDate.Size = new System.Drawing.Size(160, 26);
@@ -218,7 +220,9 @@ namespace station.CharterManage
             // 
             // dtpEndDate
             // 
+            this.dtpEndDate.CustomFormat = "yyyy-MM-dd";
             this.dtpEndDate.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dtpEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpEndDate.Location = new System.Drawing.Point(100, 276);
             this.dtpEndDate.Name = "dtpEndDate";
             this.dtpEndDate.Size = new System.Drawing.Size(160, 26);

@@ -498,7 +498,9 @@ namespace station.CharterManage
             // 
             // dtpBeginDate
             // 
+            this.dtpBeginDate.CustomFormat = "yyyy-MM-dd";
             this.dtpBeginDate.Font = new Font("微软雅黑", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.dtpBeginDate.Format = DateTimePickerFormat.Custom;
             this.dtpBeginDate.Location = new Point(0x4c, 0x11);
             this.dtpBeginDate.Name = "dtpBeginDate";
             this.dtpBeginDate.Size = new Size(0x95, 0x1d);
@@ -517,7 +519,9 @@ namespace station.CharterManage
             // 
             // dtpEndDate
             // 
+            this.dtpEndDate.CustomFormat = "yyyy-MM-dd";
             this.dtpEndDate.Font = new Font("微软雅黑", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.dtpEndDate.Format = DateTimePickerFormat.Custom;
             this.dtpEndDate.Location = new Point(0xfb, 0x11);
             this.dtpEndDate.Name = "dtpEndDate";
             this.dtpEndDate.Size = new Size(150, 0x1d);
