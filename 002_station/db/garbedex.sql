@@ -681,7 +681,7 @@ GO
 
 -- ts_Charter: charter contracts (包车)
 CREATE TABLE ts_Charter (
-    cr_ID varchar(30) NOT NULL,                  -- 包车单号; always quoted (could be an int IDENTITY - the add form is missing)
+    cr_ID varchar(30) NOT NULL,                  -- 包车单号; always quoted, typed in frmCharterAdd
     cr_BusID varchar(20) NULL,
     cr_BusCard varchar(20) NULL,
     cr_ModelID varchar(20) NULL,
@@ -712,7 +712,7 @@ GO
 
 -- ts_CharterTemp: per-user settlement work list of charters
 CREATE TABLE ts_CharterTemp (
-    crt_ID varchar(30) NOT NULL,                 -- 包车单号; always quoted (could be an int IDENTITY - the add form is missing)
+    crt_ID varchar(30) NOT NULL,                 -- 包车单号; always quoted, copied from cr_ID
     crt_BusID varchar(20) NULL,
     crt_BusCard varchar(20) NULL,
     crt_ModelID varchar(20) NULL,
