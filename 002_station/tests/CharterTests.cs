@@ -240,7 +240,7 @@ namespace station.Tests
             {
                 frmCharterSettlement f = OpenSettlement(main);
                 f.tbBusID.Text = Bus;
-                Ui.Key(f.tbBusID, Keys.Enter);
+                Ui.Raise(f.tbBusID, "KeyDown", new KeyEventArgs(Keys.Enter));
                 Assert.Equal(new[] { "T7-6" }, f.dgvCharterTemp.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["包车单号"].Value.ToString()));
                 Assert.Equal("1", f.tbBcCount.Text);
                 Assert.Equal(600m, decimal.Parse(f.tbMoneyCount.Text));
@@ -261,7 +261,7 @@ namespace station.Tests
             {
                 frmCharterSettlement f = OpenSettlement(main);
                 f.tbBusID.Text = Bus;
-                var seen = Ui.Modals(() => Ui.Key(f.tbBusID, Keys.Enter));
+                var seen = Ui.Modals(() => Ui.Raise(f.tbBusID, "KeyDown", new KeyEventArgs(Keys.Enter)));
                 Assert.Equal(new[] { "此结算单：T7-8，正在被别人正在结算当中！" }, seen);
                 Assert.Equal("T7OP", Rows("SELECT crt_SettlementUserID FROM ts_CharterTemp WHERE crt_ID='T7-8'").Rows[0][0].ToString());
             }
@@ -280,7 +280,7 @@ namespace station.Tests
             try
             {
                 frmCharterSettlement f = OpenSettlement(main);
-                var seen = Ui.Modals(() => Ui.DoubleClick(f.tbBusUnit), m =>
+                var seen = Ui.Modals(() => Ui.Raise(f.tbBusUnit, "DoubleClick", EventArgs.Empty), m =>
                 {
                     DataGridView g = ((station.QueryManage.frmDateQuery)m).dgvEndStation;
                     Select(g, Unit, "车属单位");
@@ -289,7 +289,7 @@ namespace station.Tests
                 });
                 Assert.Equal(new[] { "车属单位" }, seen);
                 Assert.Equal(Unit, f.tbBusUnit.Text);
-                Ui.Key(f.tbBusUnit, Keys.Enter);
+                Ui.Raise(f.tbBusUnit, "KeyDown", new KeyEventArgs(Keys.Enter));
                 Assert.Equal(new[] { "T7-9" }, f.dgvCharterTemp.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["包车单号"].Value.ToString()));
             }
             finally { main.Close(); }
@@ -307,7 +307,7 @@ namespace station.Tests
             {
                 frmCharterSettlement f = OpenSettlement(main);
                 f.tbBusID.Text = Bus;
-                Ui.Key(f.tbBusID, Keys.Enter);
+                Ui.Raise(f.tbBusID, "KeyDown", new KeyEventArgs(Keys.Enter));
                 Assert.Equal(3, f.dgvCharterTemp.RowCount);
                 Select(f.dgvCharterTemp, "T7-12");
                 ContextMenuStrip menu = f.dgvCharterTemp.ContextMenuStrip;
@@ -334,7 +334,7 @@ namespace station.Tests
             {
                 frmCharterSettlement f = OpenSettlement(main);
                 f.tbBusID.Text = Bus;
-                Ui.Key(f.tbBusID, Keys.Enter);
+                Ui.Raise(f.tbBusID, "KeyDown", new KeyEventArgs(Keys.Enter));
                 Ui.Find<Button>(f, "button1").PerformClick();
                 DataTable settled = Rows("SELECT cr_Order, cr_SettlementUserID FROM ts_Charter WHERE cr_ID IN ('T7-14','T7-15')");
                 string order = settled.Rows[0]["cr_Order"].ToString();

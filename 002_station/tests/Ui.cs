@@ -88,17 +88,11 @@ namespace station.Tests
             return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
 
-        /// <summary>A key pressed in a control: raises its KeyDown as the keyboard would.</summary>
-        public static void Key(Control c, Keys key)
+        /// <summary>Raises a control's event as the user's action would, through its On… method
+        /// (e.g. "Leave", "KeyDown" with new KeyEventArgs(Keys.Enter)), so the form's wiring is used.</summary>
+        public static void Raise(Control c, string name, EventArgs e)
         {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new KeyEventArgs(key) });
-            Application.DoEvents();
-        }
-
-        /// <summary>A double-click on a control: raises its DoubleClick.</summary>
-        public static void DoubleClick(Control c)
-        {
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+            c.GetType().GetMethod("On" + name, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
             Application.DoEvents();
         }
     }
