@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
@@ -41,7 +42,8 @@ namespace station.Tests
 
         static void Clean()
         {
-            Sql("DELETE FROM ts_CharterTemp WHERE crt_ID LIKE 'T7-%'");
+            // the operator's work list too: the settlement window shows and settles all of it
+            Sql("DELETE FROM ts_CharterTemp WHERE crt_ID LIKE 'T7-%' OR crt_SettlementUserID=@p0", ConfigurationManager.AppSettings["UserNo"]);
             Sql("DELETE FROM ts_Charter WHERE cr_ID LIKE 'T7-%'");
         }
 
@@ -326,7 +328,6 @@ namespace station.Tests
         public void SettlePrintGivesTheListOneSettlementNumberAndPrintsIt()
         {
             Clean();
-            Sql("DELETE FROM ts_CharterTemp WHERE crt_SettlementUserID=@p0", PublicFunction.UserNo ?? "0001");
             Charter("T7-14", 100);
             Charter("T7-15", 200);
             frmMain main = Ui.Main();
