@@ -106,5 +106,18 @@ namespace station
                 return cmd.ExecuteNonQuery();
             }
         }
+
+        //查询结果以表名tableName填入ds，经bs绑定到表格；返回的适配器带命令生成器，可用Update保存删除
+        public SqlDataAdapter getDataSource(string sql, System.Windows.Forms.DataGridView grid, System.Windows.Forms.BindingSource bs, string tableName, DataSet ds)
+        {
+            SqlDataAdapter adapter = GetSqlDataAdapter(sql);
+            adapter.TableMappings.Add("Table", tableName);
+            new SqlCommandBuilder(adapter);
+            adapter.Fill(ds);
+            bs.DataSource = ds;
+            bs.DataMember = tableName;
+            grid.DataSource = bs;
+            return adapter;
+        }
     }
 }

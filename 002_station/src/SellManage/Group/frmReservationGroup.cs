@@ -103,7 +103,7 @@ namespace station.SellManage.Group
             // The Chinese aliases become the grid column names, which the edit and delete handlers
             // read cells by, so renaming an alias breaks those lookups.
             string sql = "SELECT     gr_GroupID AS 预定编号, gr_Company AS 公司名称, gr_TicketTypeName AS 票种名称, gr_PeopleNumber AS 人数, gr_PeopleSurplus AS 剩余人数,   gr_UnitPrice AS 单价, gr_GroupDate AS 预定日期, gr_Note AS 备注, gr_UserID AS 操作员ID, gr_User AS 操作员名称,   gr_Datetime AS 预定日期时间  FROM ss_GroupReservation";
-            ClassLibrary.PublicFunction pf = new ClassLibrary.PublicFunction();
+            PublicFunction pf = new PublicFunction();
             // The adapter is replaced on every load, and delete writes back through whichever
             // adapter the last load returned.
             this.MySqlDataAdapter = pf.getDataSource(sql, this.ss_GroupReservation, this.bindingSource1, this.MyTable, this.MyDataSet);
