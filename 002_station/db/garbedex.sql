@@ -17,7 +17,9 @@ GO
 USE garbedex
 GO
 
--- ts_SellTicket: sold tickets (main fact table)
+-- ts_SellTicket: sold tickets (main fact table). The 45 ordinary columns are exactly the list frmDataBakA
+-- copies without a column list. st_TicketStateDate, which the refund batch sets (frmReturnTicket.cs:353),
+-- is not one of them and so is not here: a 46th column would break that copy (Msg 213).
 CREATE TABLE ts_SellTicket (
     st_TicketID varchar(50) NOT NULL,            -- ticket number; string (quoted everywhere, LIKE prefix search, MIN/MAX as text)
     st_NoOfRunsID varchar(20) NULL,              -- run (班次) code
@@ -679,7 +681,7 @@ GO
 
 -- ts_Charter: charter contracts (包车)
 CREATE TABLE ts_Charter (
-    cr_ID varchar(30) NOT NULL,                  -- 包车单号; always quoted (could be an int IDENTITY - the add form is missing)
+    cr_ID varchar(30) NOT NULL,                  -- 包车单号; always quoted, typed in frmCharterAdd
     cr_BusID varchar(20) NULL,
     cr_BusCard varchar(20) NULL,
     cr_ModelID varchar(20) NULL,
@@ -710,7 +712,7 @@ GO
 
 -- ts_CharterTemp: per-user settlement work list of charters
 CREATE TABLE ts_CharterTemp (
-    crt_ID varchar(30) NOT NULL,                 -- 包车单号; always quoted (could be an int IDENTITY - the add form is missing)
+    crt_ID varchar(30) NOT NULL,                 -- 包车单号; always quoted, copied from cr_ID
     crt_BusID varchar(20) NULL,
     crt_BusCard varchar(20) NULL,
     crt_ModelID varchar(20) NULL,
