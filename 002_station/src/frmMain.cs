@@ -300,6 +300,8 @@ namespace station
 
         private void 转换存储数据库ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            SystemManage.frmDataBak f = new SystemManage.frmDataBak();
+            f.ShowDialog();
         }
 
         private void 修改密码ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -871,10 +873,16 @@ namespace station
 
         private void 包车ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            CharterManage.frmCharter f = new CharterManage.frmCharter();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 包车结算ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            CharterManage.frmCharterSettlement f = new CharterManage.frmCharterSettlement();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 包车统计表按车辆统计ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -971,6 +979,8 @@ namespace station
 
         private void 文件下载ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            SystemManage.frmUpload f = new SystemManage.frmUpload();
+            f.ShowDialog();
         }
 
         private void frmMain_KeyDown(object sender, KeyEventArgs e)
