@@ -296,13 +296,17 @@ namespace station
                 this.cbSellType.Name = "cbSellType";
                 this.cbSellType.Size = new System.Drawing.Size(0x94, 0x1e);
                 this.cbSellType.TabIndex = 0x91;
+                this.dtpCreatedDatetimeEnd.CustomFormat = "yyyy-MM-dd";
                 this.dtpCreatedDatetimeEnd.Font = new System.Drawing.Font("宋体", 10.5f);
+                this.dtpCreatedDatetimeEnd.Format = DateTimePickerFormat.Custom;
                 this.dtpCreatedDatetimeEnd.Location = new System.Drawing.Point(0x18a, 20);
                 this.dtpCreatedDatetimeEnd.Name = "dtpCreatedDatetimeEnd";
                 this.dtpCreatedDatetimeEnd.Size = new System.Drawing.Size(0x94, 0x17);
                 this.dtpCreatedDatetimeEnd.TabIndex = 0x90;
                 this.dtpCreatedDatetimeEnd.Value = new DateTime(0x7d8, 6, 10, 0, 0, 0, 0);
+                this.dtpCreatedDatetimeBegin.CustomFormat = "yyyy-MM-dd";
                 this.dtpCreatedDatetimeBegin.Font = new System.Drawing.Font("宋体", 10.5f);
+                this.dtpCreatedDatetimeBegin.Format = DateTimePickerFormat.Custom;
                 this.dtpCreatedDatetimeBegin.Location = new System.Drawing.Point(0x73, 20);
                 this.dtpCreatedDatetimeBegin.Name = "dtpCreatedDatetimeBegin";
                 this.dtpCreatedDatetimeBegin.Size = new System.Drawing.Size(0xb9, 0x17);

@@ -105,7 +105,9 @@ namespace station.QueryManage.CheckTicketQuery
             // 
             // dtpNoOfRunsdateBegin
             // 
+            this.dtpNoOfRunsdateBegin.CustomFormat = "yyyy-MM-dd";
             this.dtpNoOfRunsdateBegin.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dtpNoOfRunsdateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpNoOfRunsdateBegin.Location = new System.Drawing.Point(205, 140);
             this.dtpNoOfRunsdateBegin.Name = "dtpNoOfRunsdateBegin";
             this.dtpNoOfRunsdateBegin.Size = new System.Drawing.Size(139, 23);
@@ -113,7 +115,9 @@ namespace station.QueryManage.CheckTicketQuery
             // 
             // dtpNoOfRunsdateEnd
             // 
+            this.dtpNoOfRunsdateEnd.CustomFormat = "yyyy-MM-dd";
             this.dtpNoOfRunsdateEnd.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dtpNoOfRunsdateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpNoOfRunsdateEnd.Location = new System.Drawing.Point(373, 141);
             this.dtpNoOfRunsdateEnd.Name = "dtpNoOfRunsdateEnd";
             this.dtpNoOfRunsdateEnd.Size = new System.Drawing.Size(139, 23);
@@ -552,7 +556,9 @@ namespace station.QueryManage.CheckTicketQuery
             // 
             // dtpSellDateEnd
             // 
+            this.dtpSellDateEnd.CustomFormat = "yyyy-MM-dd";
             this.dtpSellDateEnd.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dtpSellDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpSellDateEnd.Location = new System.Drawing.Point(430, 114);
             this.dtpSellDateEnd.Name = "dtpSellDateEnd";
             this.dtpSellDateEnd.Size = new System.Drawing.Size(136, 23);
@@ -582,7 +588,9 @@ namespace station.QueryManage.CheckTicketQuery
             // 
             // dtpSellDateBegin
             // 
+            this.dtpSellDateBegin.CustomFormat = "yyyy-MM-dd";
             this.dtpSellDateBegin.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dtpSellDateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpSellDateBegin.Location = new System.Drawing.Point(205, 113);
             this.dtpSellDateBegin.Name = "dtpSellDateBegin";
             this.dtpSellDateBegin.Size = new System.Drawing.Size(134, 23);

@@ -135,7 +135,9 @@ namespace station.QueryManage.SellQuery
             // 
             // dtpBeginDate
             // 
+            this.dtpBeginDate.CustomFormat = "yyyy-MM-dd";
             this.dtpBeginDate.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dtpBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpBeginDate.Location = new System.Drawing.Point(200, 13);
             this.dtpBeginDate.Name = "dtpBeginDate";
             this.dtpBeginDate.Size = new System.Drawing.Size(149, 23);
@@ -154,7 +156,9 @@ namespace station.QueryManage.SellQuery
             // 
             // dtpEndDate
             // 
+            this.dtpEndDate.CustomFormat = "yyyy-MM-dd";
             this.dtpEndDate.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dtpEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpEndDate.Location = new System.Drawing.Point(408, 12);
             this.dtpEndDate.Name = "dtpEndDate";
             this.dtpEndDate.Size = new System.Drawing.Size(141, 23);
