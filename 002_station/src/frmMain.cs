@@ -438,6 +438,9 @@ namespace station
 
         private void 废票查询ToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
+            QueryManage.SellQuery.frmErrQuery f = new QueryManage.SellQuery.frmErrQuery();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 票价查询ToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -454,6 +457,9 @@ namespace station
 
         private void toolStripMenuItem164_Click(object sender, EventArgs e)
         {
+            WebTkManage.frmSearchOrderInfo f = new WebTkManage.frmSearchOrderInfo();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 保险单领用ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -506,6 +512,9 @@ namespace station
 
         private void 检票查询ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            QueryManage.CheckTicketQuery.frmCheckTicketQuery f = new QueryManage.CheckTicketQuery.frmCheckTicketQuery();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 未检票查询ToolStripMenuItem_Click_1(object sender, EventArgs e)
@@ -712,10 +721,16 @@ namespace station
 
         private void 废票查询ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            QueryManage.SellQuery.frmErrQuery f = new QueryManage.SellQuery.frmErrQuery();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 检票查询ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            QueryManage.CheckTicketQuery.frmCheckTicketQuery f = new QueryManage.CheckTicketQuery.frmCheckTicketQuery();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 未检票查询ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -873,10 +888,16 @@ namespace station
 
         private void 包车ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            CharterManage.frmCharter f = new CharterManage.frmCharter();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 包车结算ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            CharterManage.frmCharterSettlement f = new CharterManage.frmCharterSettlement();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 包车统计表按车辆统计ToolStripMenuItem_Click(object sender, EventArgs e)
