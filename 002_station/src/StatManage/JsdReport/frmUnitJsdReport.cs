@@ -164,7 +164,9 @@ namespace station.StatManage.JsdReport
             // 
             // dtpBeginDate
             // 
+            this.dtpBeginDate.CustomFormat = "yyyy-MM-dd";
             this.dtpBeginDate.Font = new Font("微软雅黑", 10.5f, FontStyle.Bold, GraphicsUnit.Point, 134);
+            this.dtpBeginDate.Format = DateTimePickerFormat.Custom;
             this.dtpBeginDate.Location = new Point(74, 17);
             this.dtpBeginDate.Name = "dtpBeginDate";
             this.dtpBeginDate.Size = new Size(136, 26);
@@ -183,7 +185,9 @@ namespace station.StatManage.JsdReport
             // 
             // dtpEndDate
             // 
+            this.dtpEndDate.CustomFormat = "yyyy-MM-dd";
             this.dtpEndDate.Font = new Font("微软雅黑", 10.5f, FontStyle.Bold, GraphicsUnit.Point, 134);
+            this.dtpEndDate.Format = DateTimePickerFormat.Custom;
             this.dtpEndDate.Location = new Point(233, 17);
             this.dtpEndDate.Name = "dtpEndDate";
             this.dtpEndDate.Size = new Size(136, 26);

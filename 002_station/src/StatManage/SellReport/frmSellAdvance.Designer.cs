@@ -90,7 +90,9 @@ namespace station.StatManage.SellReport
             // 
             // dtpBeginDate
             // 
+            this.dtpBeginDate.CustomFormat = "yyyy-MM-dd";
             this.dtpBeginDate.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dtpBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpBeginDate.Location = new System.Drawing.Point(94, 8);
             this.dtpBeginDate.Name = "dtpBeginDate";
             this.dtpBeginDate.Size = new System.Drawing.Size(149, 29);

@@ -104,7 +104,9 @@ namespace station.StatManage.SellReport
             // 
             // dtpSellDate
             // 
+            this.dtpSellDate.CustomFormat = "yyyy-MM-dd";
             this.dtpSellDate.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dtpSellDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpSellDate.Location = new System.Drawing.Point(411, 10);
             this.dtpSellDate.Name = "dtpSellDate";
             this.dtpSellDate.Size = new System.Drawing.Size(151, 29);
