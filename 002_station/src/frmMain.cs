@@ -348,6 +348,9 @@ namespace station
 
         private void 站务费分段设置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            OperationManage.ServiceFeeSet.frmServiceFeeSet f = new OperationManage.ServiceFeeSet.frmServiceFeeSet();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 站务费硬调ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -384,6 +387,9 @@ namespace station
 
         private void 售票窗口限制ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            OperationManage.ShellWindows.frmShellWindows f = new OperationManage.ShellWindows.frmShellWindows();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 打折票类型管理ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -848,6 +854,8 @@ namespace station
 
         private void 行包寄存ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            LuggageCons.frmCloakRoomDeposit f = new LuggageCons.frmCloakRoomDeposit();
+            f.ShowDialog();
         }
 
         private void 行包托运ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -115,9 +115,8 @@ namespace station.LuggageCons
             }
             else
             {
-                // The tag is compared as untrimmed text, while the insert below stores the trimmed
-                // value.
-                cmdText = "SELECT COUNT(*) FROM ts_AddNoRunsDockSite WHERE (ands_NoOfRunsID='" + SqlText(this.tbCustodyID.Text) + "')";
+                // A tag is in use while a deposit under it is still 存放中.
+                cmdText = "SELECT COUNT(*) FROM ts_CloakRoom WHERE (cr_CustodyID='" + SqlText(this.tbCustodyID.Text.Trim()) + "') AND (cr_Type='存放中')";
                 // Starts at 1 so that a reader that returns no row blocks the save instead of
                 // allowing it.
                 num = 1;
