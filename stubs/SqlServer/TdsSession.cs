@@ -193,11 +193,30 @@ public sealed partial class TdsSession
 
     void Attention()
     {
-        // Requests run to their end before the next message is read: the attention is acknowledged
-        // after the results already sent.
+        // an attention that came after the response had gone out
         _w.Done(0xFD, TdsWriter.DoneAttn, 0, 0);
         _w.EndMessage();
     }
+
+    /// <summary>Whether the client has sent an attention while results of the current request go out
+    /// (looked for without blocking); the attention packet is taken off the wire.</summary>
+    internal bool Cancelled
+    {
+        get
+        {
+            if (_cancelled) return true;
+            var socket = _client.Client;
+            if (socket.Available < 8) return false;
+            var h = new byte[8];
+            socket.Receive(h, 0, 8, SocketFlags.Peek);
+            if (h[0] != 6) return false;
+            ReadExact(h, 8);
+            int len = BinaryPrimitives.ReadUInt16BigEndian(h.AsSpan(2));
+            if (len > 8) ReadExact(new byte[len - 8], len - 8);
+            return _cancelled = true;
+        }
+    }
+    bool _cancelled;
 
     // ---------------- requests ----------------
 
@@ -211,6 +230,7 @@ public sealed partial class TdsSession
             if (total >= 4 && total <= data.Length) r.Pos = total;
         }
         var sink = new TdsSink(this);
+        _cancelled = false;
         try
         {
             switch (type)

@@ -33,7 +33,7 @@ public sealed partial class TdsSink : IResultSink
 
     public void Rows(ResultSet rs)
     {
-        if (rs == null || rs.Columns.Count == 0) return;
+        if (rs == null || rs.Columns.Count == 0 || _s.Cancelled) return;
         var cols = rs.Columns;
         var types = new ColType[cols.Count];
         var lengths = new int[cols.Count];
@@ -75,8 +75,10 @@ public sealed partial class TdsSink : IResultSink
             if (TdsTypes.IsLongType(c.Type)) W.Byte(0);     // table name: no parts
             W.BVarChar(c.Name ?? "");
         }
-        foreach (var values in rows)
+        for (int r = 0; r < rows.Count; r++)
         {
+            if (r % 64 == 63 && _s.Cancelled) break;       // attention: no more rows
+            var values = rows[r];
             W.Byte(0xD1);
             for (int i = 0; i < cols.Count; i++)
                 TdsTypes.WriteValue(W, types[i], lengths[i], cols[i].Precision, cols[i].Scale, values[i]);
@@ -86,6 +88,7 @@ public sealed partial class TdsSink : IResultSink
 
     public void Done(long? rowCount)
     {
+        if (_s.Cancelled) return;
         Next();
         _pending = true;
         _pendingToken = _inProc ? (byte)0xFF : (byte)0xFD;
@@ -97,6 +100,7 @@ public sealed partial class TdsSink : IResultSink
 
     public void Error(int number, byte severity, string message, int line)
     {
+        if (_s.Cancelled) return;
         Next();
         if (severity <= 10)
         {
@@ -126,6 +130,7 @@ public sealed partial class TdsSink : IResultSink
     public void ReturnStatus(int value)
     {
         if (_inProc) { _returnStatus = value; return; }
+        if (_s.Cancelled) return;
         Next();
         W.Byte(0x79);
         W.Int(value);
@@ -165,6 +170,9 @@ public sealed partial class TdsSink : IResultSink
     /// <summary>Ends an RPC: RETURNSTATUS, RETURNVALUE for output parameters, DONEPROC.</summary>
     public void EndProc(IReadOnlyList<Param> ps, int firstOrdinal)
     {
+        _inProc = false;
+        _procName = "";
+        if (_s.Cancelled) return;
         Next();
         W.Byte(0x79);
         W.Int(_returnStatus ?? (_procError ? -6 : 0));
@@ -191,17 +199,16 @@ public sealed partial class TdsSink : IResultSink
         _pendingStatus = _procError ? TdsWriter.DoneError : (ushort)0;
         _pendingCmd = 0xE0;
         _pendingCount = 0;
-        _inProc = false;
-        _procName = "";
         _rowsSinceDone = _errorSinceDone = false;
     }
 
     /// <summary>Ends the response: the last DONE without MORE, end of message.</summary>
     public void End()
     {
-        if (_errorSinceDone) Next();
+        if (_errorSinceDone || _s.Cancelled) Next();
         SyncTransaction();
-        if (_pending) W.Done(_pendingToken, _pendingStatus, _pendingCmd, _pendingCount);
+        if (_s.Cancelled) W.Done(0xFD, TdsWriter.DoneAttn, 0, 0);     // the attention's acknowledgement
+        else if (_pending) W.Done(_pendingToken, _pendingStatus, _pendingCmd, _pendingCount);
         else W.Done(0xFD, _errorSinceDone ? TdsWriter.DoneError : (ushort)0, 0, 0);
         _pending = false;
         W.EndMessage();
