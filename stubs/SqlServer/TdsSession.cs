@@ -250,7 +250,7 @@ public sealed partial class TdsSession
 
     void Rpc(TdsReader r, TdsSink sink)
     {
-        while (!r.AtEnd)
+        while (!r.AtEnd && !_cancelled)
         {
             string name;
             int nameLength = r.UShort();
