@@ -1019,10 +1019,21 @@ namespace station
             toolStripStatusLabel5.Text += PublicFunction.UserSation;
         }
 
-        //有子窗口时隐藏快捷按钮
+        //有子窗口时隐藏快捷按钮，子窗口全部关闭后再显示
         private void frmMain_MdiChildActivate(object sender, EventArgs e)
         {
-            panel1.Visible = this.MdiChildren.Length == 0;
+            Form child = this.ActiveMdiChild;
+            panel1.Visible = child == null;
+            if (child != null)
+            {
+                child.FormClosed -= mdiChild_FormClosed;
+                child.FormClosed += mdiChild_FormClosed;
+            }
+        }
+
+        private void mdiChild_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            panel1.Visible = Array.TrueForAll(this.MdiChildren, f => f == sender);
         }
 
         private void frmMain_FormClosed(object sender, FormClosedEventArgs e)

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -15,6 +16,19 @@ namespace station.Tests
             Assert.EndsWith(PublicFunction.UserNo, status.Items["toolStripStatusLabel1"].Text);
             Assert.Contains(PublicFunction.UserName, status.Items["toolStripStatusLabel2"].Text);
             Assert.EndsWith(PublicFunction.UserSation, status.Items["toolStripStatusLabel5"].Text);
+        }
+
+        [Fact]
+        public void MenuOpensAChildAndTheTilesComeBackWhenItCloses()
+        {
+            frmMain main = Ui.Main();
+            Control panel = main.Controls["panel1"];
+            Ui.Menu(main, "包车管理", "包车");
+            Form child = main.MdiChildren.OfType<CharterManage.frmCharter>().Single();
+            Assert.False(panel.Visible);
+            child.Close();
+            Application.DoEvents();
+            Assert.True(panel.Visible);
         }
     }
 }
