@@ -106,5 +106,97 @@ namespace station
                 return cmd.ExecuteNonQuery();
             }
         }
+
+        //当前票据：返回 {当前票号, 剩余张数}，无当前票据或已用完时剩余张数为 "0"
+        public string[] GetCurrentTicket(string InceptUserID, string UseState, string tp_Type)
+        {
+            string[] strArray = new string[] { "", "0" };
+            using (SqlConnection conn = GetSqlConnection())
+            {
+                conn.Open();
+                SqlCommand cmd = new SqlCommand("SELECT tp_CurrentTicket, tp_EndTicket FROM ts_TicketProvide WHERE (tp_InceptUserID = @UserID) AND (tp_UseState = @UseState) AND (tp_Type = @Type)", conn);
+                cmd.Parameters.AddWithValue("@UserID", InceptUserID ?? "");
+                cmd.Parameters.AddWithValue("@UseState", UseState);
+                cmd.Parameters.AddWithValue("@Type", tp_Type);
+                SqlDataReader reader = cmd.ExecuteReader();
+                if (reader.Read())
+                {
+                    long leave = long.Parse(reader["tp_EndTicket"].ToString()) - long.Parse(reader["tp_CurrentTicket"].ToString()) + 1;
+                    strArray[0] = reader["tp_CurrentTicket"].ToString();
+                    strArray[1] = leave > 0 ? leave.ToString() : "0";
+                }
+                reader.Close();
+            }
+            return strArray;
+        }
+
+        //金额转中文大写，如 1378.5 为“壹仟叁佰柒拾捌元伍角”
+        public static string ConvertToDaXie(double money)
+        {
+            string strNum = "零壹贰叁肆伍陆柒捌玖";
+            string[] strUnit = { "", "拾", "佰", "仟" };
+            string[] strSection = { "", "万", "亿", "万" };
+            long fen = (long)Math.Round(Math.Abs(money) * 100, MidpointRounding.AwayFromZero);
+            string strYuan = (fen / 100).ToString();
+            int jiao = (int)(fen / 10 % 10);
+            int f = (int)(fen % 10);
+            string str = "";
+            bool zero = false;
+            if (fen / 100 > 0)
+            {
+                for (int i = 0; i < strYuan.Length; i++)
+                {
+                    int d = strYuan[i] - '0';
+                    int p = strYuan.Length - 1 - i;
+                    if (d == 0)
+                    {
+                        zero = true;
+                    }
+                    else
+                    {
+                        if (zero) str += "零";
+                        zero = false;
+                        str += strNum[d] + strUnit[p % 4];
+                    }
+                    //万、亿节：本节有非零数字才写
+                    if (p % 4 == 0 && p > 0 && strYuan.Substring(Math.Max(0, i - 3), i - Math.Max(0, i - 3) + 1).Trim('0') != "")
+                    {
+                        str += strSection[p / 4];
+                    }
+                }
+                str += "元";
+            }
+            if (jiao == 0 && f == 0)
+            {
+                str = (str == "" ? "零元" : str) + "整";
+            }
+            else
+            {
+                if (jiao > 0) str += strNum[jiao] + "角";
+                else if (str != "") str += "零";
+                if (f > 0) str += strNum[f] + "分";
+            }
+            return (money < 0 && fen > 0 ? "负" : "") + str;
+        }
+
+        //按车辆费率把结算金额分到结算单的十五项费用（该车无费率记录时不处理）
+        public void UpdateBusRateBalanceInHand(string BusID, string BalanceNO, float Money)
+        {
+            string sql = "UPDATE ts_BalanceInHand SET bh_RateMoney1 = @Money * br_Rate1";
+            for (int i = 2; i <= 15; i++)
+            {
+                sql += ", bh_RateMoney" + i + " = @Money * br_Rate" + i;
+            }
+            sql += " FROM ts_BusRate WHERE (bh_BalanceNO = @BalanceNO) AND (br_BusID = @BusID)";
+            using (SqlConnection conn = GetSqlConnection())
+            {
+                conn.Open();
+                SqlCommand cmd = new SqlCommand(sql, conn);
+                cmd.Parameters.AddWithValue("@Money", (decimal)Money);
+                cmd.Parameters.AddWithValue("@BalanceNO", BalanceNO);
+                cmd.Parameters.AddWithValue("@BusID", BusID);
+                cmd.ExecuteNonQuery();
+            }
+        }
     }
 }

@@ -476,10 +476,15 @@ namespace station
 
         private void 取消发车ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            CheckTicketManage.frmCancelStartBus f = new CheckTicketManage.frmCancelStartBus();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 改签换乘ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            CheckTicketManage.frmAlter f = new CheckTicketManage.frmAlter();
+            f.ShowDialog();
         }
 
         private void 退检ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -512,6 +517,9 @@ namespace station
 
         private void ToolStripMenuItem61_Click(object sender, EventArgs e)
         {
+            CheckTicketManage.frmBalanceInHand f = new CheckTicketManage.frmBalanceInHand();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 更换结算单号ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -319,19 +319,19 @@ namespace station.CheckTicketManage
                             myComm3.Dispose();
                             myConn3.Close();
                             myConn3.Dispose();
+                            labInfo.Text = "已成功改签！";
                         }
                         catch (Exception myError)
                         {
-                            // If the procedure fails, its message is shown, but the lines after
-                            // the catch still run. If an exception is thrown before Close, the
-                            // connection stays open.
+                            // If the procedure fails, its message is shown and the success text
+                            // is cleared. If an exception is thrown before Close, the connection
+                            // stays open.
+                            labInfo.Text = "";
                             MessageBox.Show(myError.Message);
                         }
 
-                        // This runs whenever the try block finishes, even after an error has been
-                        // shown. The ticket box is left selected so the next ticket can be scanned
-                        // over it.
-                        labInfo.Text = "已成功改签！";
+                        // The ticket box is left selected so the next ticket can be scanned over
+                        // it.
                         tbTicketID.SelectAll();
                         tbTicketID.Focus();
                     }
@@ -390,6 +390,7 @@ namespace station.CheckTicketManage
         private void frmAlter_Load(object sender, EventArgs e)
         {
             labInfo.Text = "";
+            dtpBaNoOfRunsdate.Text = DateTime.Now.ToString("yyyy-MM-dd");
             
             if (PublicFunction.s0041 =="1")
             {

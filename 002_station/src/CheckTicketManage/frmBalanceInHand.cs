@@ -492,8 +492,8 @@ namespace station.CheckTicketManage
                 dictionary.Add("总张数", cHECK_TicketTotal);
                 dictionary.Add("总票价", cHECK_PriceTotal);
                 dictionary.Add("临补人数", fsSupply);
-                dictionary.Add("开单车站ID", userSation);
-                dictionary.Add("开单车站", UserSationID);
+                dictionary.Add("开单车站ID", UserSationID);
+                dictionary.Add("开单车站", userSation);
                 dictionary.Add("开单员ID", userNo);
                 dictionary.Add("开单员", userName);
                 dictionary.Add("开单日期", str1);
