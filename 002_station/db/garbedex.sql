@@ -466,6 +466,21 @@ CREATE TABLE ts_BalanceInHand (
     bh_AgentRen int NULL,                        -- real parameter
     bh_AgentMoney money NULL,                    -- real parameter
     bh_FreeSeats int NULL,                       -- decimal parameter
+    bh_RateMoney1 money NULL,                    -- 结算金额 x br_Rate1 .. x br_Rate15: PublicFunction.UpdateBusRateBalanceInHand
+    bh_RateMoney2 money NULL,
+    bh_RateMoney3 money NULL,
+    bh_RateMoney4 money NULL,
+    bh_RateMoney5 money NULL,
+    bh_RateMoney6 money NULL,
+    bh_RateMoney7 money NULL,
+    bh_RateMoney8 money NULL,
+    bh_RateMoney9 money NULL,
+    bh_RateMoney10 money NULL,
+    bh_RateMoney11 money NULL,
+    bh_RateMoney12 money NULL,
+    bh_RateMoney13 money NULL,
+    bh_RateMoney14 money NULL,
+    bh_RateMoney15 money NULL,
     CONSTRAINT PK_ts_BalanceInHand PRIMARY KEY (bh_BalanceNO)
 )
 GO
