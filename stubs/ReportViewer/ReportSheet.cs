@@ -45,6 +45,7 @@ namespace ReportStandIn
                     }
                     y += h;
                 }
+                if (row < 0) row = 0; // the parameters filled the first page: the rows start on this one
                 if (Rows == null || Rows.Columns.Count == 0) return false;
                 float w = (float)bounds.Width / Rows.Columns.Count;
                 for (int c = 0; c < Rows.Columns.Count; c++)
@@ -53,7 +54,7 @@ namespace ReportStandIn
                 g.DrawLine(Pens.Black, bounds.Left, y, bounds.Right, y);
                 for (; row < Rows.Rows.Count; row++)
                 {
-                    if (y + h > bounds.Bottom) return true;
+                    if (y + h > bounds.Bottom) { if (row == 0) row = -1; return true; }
                     for (int c = 0; c < Rows.Columns.Count; c++)
                         g.DrawString(Convert.ToString(Rows.Rows[row][c]), font, Brushes.Black, new RectangleF(bounds.Left + c * w, y, w, h));
                     y += h;

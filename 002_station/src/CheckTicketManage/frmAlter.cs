@@ -666,7 +666,9 @@ namespace station.CheckTicketManage
             // 
             // dtpBaNoOfRunsdate
             // 
+            this.dtpBaNoOfRunsdate.CustomFormat = "yyyy-MM-dd";
             this.dtpBaNoOfRunsdate.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dtpBaNoOfRunsdate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpBaNoOfRunsdate.Location = new System.Drawing.Point(90, 21);
             this.dtpBaNoOfRunsdate.Name = "dtpBaNoOfRunsdate";
             this.dtpBaNoOfRunsdate.Size = new System.Drawing.Size(140, 26);

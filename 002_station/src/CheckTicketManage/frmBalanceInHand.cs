@@ -737,7 +737,9 @@ namespace station.CheckTicketManage
             this.groupBox7.TabIndex = 140;
             this.groupBox7.TabStop = false;
             this.groupBox7.Text = "发车日期";
+            this.dtpNoOfRunsdate.CustomFormat = "yyyy-MM-dd";
             this.dtpNoOfRunsdate.Font = new Font("微软雅黑", 12f, FontStyle.Bold, GraphicsUnit.Point, (byte)134);
+            this.dtpNoOfRunsdate.Format = DateTimePickerFormat.Custom;
             this.dtpNoOfRunsdate.Location = new Point(5, 15);
             this.dtpNoOfRunsdate.Name = "dtpNoOfRunsdate";
             this.dtpNoOfRunsdate.Size = new Size(148, 29);

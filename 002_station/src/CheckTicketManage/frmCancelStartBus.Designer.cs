@@ -178,7 +178,9 @@ namespace station.CheckTicketManage
             // 
             // dtpNoOfRunsdate
             // 
+            this.dtpNoOfRunsdate.CustomFormat = "yyyy-MM-dd";
             this.dtpNoOfRunsdate.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dtpNoOfRunsdate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpNoOfRunsdate.Location = new System.Drawing.Point(89, 15);
             this.dtpNoOfRunsdate.Name = "dtpNoOfRunsdate";
             this.dtpNoOfRunsdate.Size = new System.Drawing.Size(151, 29);
