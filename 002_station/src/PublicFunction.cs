@@ -106,5 +106,20 @@ namespace station
                 return cmd.ExecuteNonQuery();
             }
         }
+
+        //座位图 tml_SeatStatus 每座一个字符（第1座为第1个字符），把班次某座位置为 State（"0" 为空座）；余座数由调用者自己改
+        public int UpdateTicket(string NoOfRunsID, string NoOfRunsdate, int SeatID, string State)
+        {
+            using (SqlConnection conn = GetSqlConnection())
+            {
+                conn.Open();
+                SqlCommand cmd = new SqlCommand("UPDATE ts_TicketModel SET tml_SeatStatus = STUFF(tml_SeatStatus, @SeatID, 1, @State) WHERE (tml_NoOfRunsID = @NoOfRunsID) AND (tml_NoOfRunsdate = @NoOfRunsdate) AND (LEN(tml_SeatStatus) >= @SeatID)", conn);
+                cmd.Parameters.AddWithValue("@SeatID", SeatID);
+                cmd.Parameters.AddWithValue("@State", State);
+                cmd.Parameters.AddWithValue("@NoOfRunsID", NoOfRunsID);
+                cmd.Parameters.AddWithValue("@NoOfRunsdate", NoOfRunsdate);
+                return cmd.ExecuteNonQuery();
+            }
+        }
     }
 }
