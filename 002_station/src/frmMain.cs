@@ -400,6 +400,8 @@ namespace station
 
         private void 退票ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            SellManage.frmReturnTicket f = new SellManage.frmReturnTicket();
+            f.ShowDialog();
         }
 
         private void 废票ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -424,6 +426,9 @@ namespace station
 
         private void 日ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            SellManage.frmDayStat f = new SellManage.frmDayStat();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 售票查询ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -652,6 +657,9 @@ namespace station
 
         private void 营收缴款ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            SellManage.frmDayStat f = new SellManage.frmDayStat();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 已缴款查询ToolStripMenuItem_Click(object sender, EventArgs e)

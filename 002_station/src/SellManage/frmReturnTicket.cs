@@ -180,7 +180,7 @@ namespace station.SellManage
                 }
                 if (PublicFunction.s0055 == "3")
                 {
-                    tbSXPrice.Text = Convert.ToString((float.Parse(tbSellPrice.Text) - float.Parse(st_ServiceFee) - float.Parse(st_otherFee1) - float.Parse(st_otherFee2) - float.Parse(st_otherFee3) - float.Parse(st_otherFee4) - float.Parse(st_otherFee5)) * ReturnRate + float.Parse(st_ServiceFee) + float.Parse(st_otherFee1) + float.Parse(st_otherFee2) + float.Parse(st_otherFee3) - float.Parse(st_otherFee4) + float.Parse(st_otherFee5));
+                    tbSXPrice.Text = Convert.ToString((float.Parse(tbSellPrice.Text) - float.Parse(st_ServiceFee) - float.Parse(st_otherFee1) - float.Parse(st_otherFee2) - float.Parse(st_otherFee3) - float.Parse(st_otherFee4) - float.Parse(st_otherFee5)) * ReturnRate + float.Parse(st_ServiceFee) + float.Parse(st_otherFee1) + float.Parse(st_otherFee2) + float.Parse(st_otherFee3) + float.Parse(st_otherFee4) + float.Parse(st_otherFee5));
                 }
 
                 string strSXPrice1 = tbSXPrice.Text.Trim();
@@ -441,7 +441,7 @@ namespace station.SellManage
                 return;
             }
 
-            String strSql = "SELECT st_TicketID, st_NoOfRunsID, st_NoOfRunsdate, st_BeginStationTime, st_StopStationTime, st_BeginStationID, st_BeginStation, st_FromStationID, st_FromStation, st_ReachStationID, st_ReachStation, st_EndStationID, st_EndStation, st_SellPrice, st_SellPriceType, st_StationID, st_Station, st_SellDate, st_SellTime, st_BusModelID, st_BusModel, st_SeatID, st_FreeSeats, st_SafetyMoney, st_SafetyNo, st_SellPrice, st_TicketState, st_ColleSellPriceType, st_ServiceFee, st_otherFee1, st_otherFee2, st_otherFee3, st_otherFee4, st_otherFee5, st_otherFee6, st_TotalMan  FROM ts_SellTicket WHERE (st_TicketID='" + SqlText(tbTicketID.Text) + "')";
+            String strSql = "SELECT st_TicketID, st_NoOfRunsID, st_NoOfRunsdate, st_BeginStationTime, st_StopStationTime, st_BeginStationID, st_BeginStation, st_FromStationID, st_FromStation, st_ReachStationID, st_ReachStation, st_EndStationID, st_EndStation, st_SellPrice, st_SellPriceType, st_StationID, st_Station, st_SellDate, st_SellTime, st_BusModelID, st_BusModel, st_SeatID, st_FreeSeats, st_SafetyPrice, st_SafetyNo, st_SellPrice, st_TicketState, st_ColleSellPriceType, st_ServiceFee, st_otherFee1, st_otherFee2, st_otherFee3, st_otherFee4, st_otherFee5, st_otherFee6, st_TotalMan  FROM ts_SellTicket WHERE (st_TicketID='" + SqlText(tbTicketID.Text) + "')";
             string str = null;
             SqlDataReader MysqlDataReader = MyFunction.GetSqlDataReader(strSql);
             if (MysqlDataReader.Read())
@@ -457,7 +457,7 @@ namespace station.SellManage
                 rtk_SellTime = MysqlDataReader["st_SellTime"].ToString();
                 rtk_SeatID = MysqlDataReader["st_SeatID"].ToString();
                 rtk_FreeSeats = MysqlDataReader["st_FreeSeats"].ToString();
-                rtk_SafetyPrice = MysqlDataReader["st_SafetyMoney"].ToString();
+                rtk_SafetyPrice = MysqlDataReader["st_SafetyPrice"].ToString();
                 st_SafetyNo = MysqlDataReader["st_SafetyNo"].ToString();
                 rtk_BeginStationID = MysqlDataReader["st_BeginStationID"].ToString();
                 rtk_BeginStation = MysqlDataReader["st_BeginStation"].ToString();
@@ -495,7 +495,7 @@ namespace station.SellManage
                 }
                 else
                 {
-                    MyFunction.GetSqlCommand("EXEC sp_UpSeatState '" + SqlText(tbNoOfRunsdate.Text.Trim()) + "','" + SqlText(tbNoOfRunsID.Text.Trim()) + "'");
+                    MyFunction.GetSqlCommand("EXEC sp_UpSeatState '" + SqlText(rtk_NoOfRunsdate) + "','" + SqlText(rtk_NoOfRunsID) + "'");
                     MessageBox.Show("该班次座位状态有误，已校验，请重新再进行退票操作！");
                     tbTicketID.Focus();
                     return;
@@ -512,7 +512,7 @@ namespace station.SellManage
                 }
                 else
                 {
-                    MyFunction.GetSqlCommand("EXEC sp_UpSeatState '" + SqlText(tbNoOfRunsdate.Text.Trim()) + "','" + SqlText(tbNoOfRunsID.Text.Trim()) + "'");
+                    MyFunction.GetSqlCommand("EXEC sp_UpSeatState '" + SqlText(rtk_NoOfRunsdate) + "','" + SqlText(rtk_NoOfRunsID) + "'");
                     MessageBox.Show("该班次座位状态有误，已校验，请重新再进行退票操作！");
                     tbTicketID.Focus();
                     return;
