@@ -17,9 +17,10 @@ GO
 USE garbedex
 GO
 
--- ts_SellTicket: sold tickets (main fact table). The 45 ordinary columns are exactly the list frmDataBakA
+-- ts_SellTicket: sold tickets (main fact table). The first 45 columns are exactly the list frmDataBakA
 -- copies without a column list. st_TicketStateDate, which the refund batch sets (frmReturnTicket.cs:353),
--- is not one of them and so is not here: a 46th column would break that copy (Msg 213).
+-- comes last: without it every refund fails (Msg 207); with it frmDataBakA's copy back into this table
+-- (INSERT INTO ts_SellTicket SELECT <45>) fails (Msg 213). The backup database keeps the 45.
 CREATE TABLE ts_SellTicket (
     st_TicketID varchar(50) NOT NULL,            -- ticket number; string (quoted everywhere, LIKE prefix search, MIN/MAX as text)
     st_NoOfRunsID varchar(20) NULL,              -- run (班次) code
@@ -67,6 +68,7 @@ CREATE TABLE ts_SellTicket (
     st_BalanceDateTime datetime NULL,            -- hand-in time (only copied by the archive code)
     st_AlterTicket varchar(50) NULL,             -- rebooking marker; only copied by the archive code (type unknown)
     st_SafetyNo AS CAST(NULL AS varchar(50)),    -- 保险单号, read by frmReturnTicket.cs:444 but not one of the 45 positional columns: computed, so positional INSERTs skip it
+    st_TicketStateDate varchar(10) NULL,         -- 'yyyy-MM-dd' of the refund (frmReturnTicket.cs:353)
     CONSTRAINT PK_ts_SellTicket PRIMARY KEY (st_TicketID)
 )
 GO

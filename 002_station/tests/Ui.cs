@@ -87,5 +87,13 @@ namespace station.Tests
         {
             return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
+
+        /// <summary>Raises a control's event as the user's action would, through its On… method
+        /// (e.g. "Leave", "KeyDown" with new KeyEventArgs(Keys.Enter)), so the form's wiring is used.</summary>
+        public static void Raise(Control c, string name, EventArgs e)
+        {
+            c.GetType().GetMethod("On" + name, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+            Application.DoEvents();
+        }
     }
 }
