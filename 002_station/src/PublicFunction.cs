@@ -107,6 +107,19 @@ namespace station
             }
         }
 
+        //查询结果以表名tableName填入ds，经bs绑定到表格；返回的适配器带命令生成器，可用Update保存删除
+        public SqlDataAdapter getDataSource(string sql, System.Windows.Forms.DataGridView grid, System.Windows.Forms.BindingSource bs, string tableName, DataSet ds)
+        {
+            SqlDataAdapter adapter = GetSqlDataAdapter(sql);
+            adapter.TableMappings.Add("Table", tableName);
+            new SqlCommandBuilder(adapter);
+            adapter.Fill(ds);
+            bs.DataSource = ds;
+            bs.DataMember = tableName;
+            grid.DataSource = bs;
+            return adapter;
+        }
+
         //座位图 tml_SeatStatus 每座一个字符（第1座为第1个字符），把班次某座位置为 State（"0" 为空座）；余座数由调用者自己改
         public int UpdateTicket(string NoOfRunsID, string NoOfRunsdate, int SeatID, string State)
         {

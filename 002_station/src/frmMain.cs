@@ -300,6 +300,8 @@ namespace station
 
         private void 转换存储数据库ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            SystemManage.frmDataBak f = new SystemManage.frmDataBak();
+            f.ShowDialog();
         }
 
         private void 修改密码ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -441,6 +443,9 @@ namespace station
 
         private void 废票查询ToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
+            QueryManage.SellQuery.frmErrQuery f = new QueryManage.SellQuery.frmErrQuery();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 票价查询ToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -457,6 +462,9 @@ namespace station
 
         private void toolStripMenuItem164_Click(object sender, EventArgs e)
         {
+            WebTkManage.frmSearchOrderInfo f = new WebTkManage.frmSearchOrderInfo();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 保险单领用ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -509,6 +517,9 @@ namespace station
 
         private void 检票查询ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            QueryManage.CheckTicketQuery.frmCheckTicketQuery f = new QueryManage.CheckTicketQuery.frmCheckTicketQuery();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 未检票查询ToolStripMenuItem_Click_1(object sender, EventArgs e)
@@ -712,10 +723,16 @@ namespace station
 
         private void 废票查询ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            QueryManage.SellQuery.frmErrQuery f = new QueryManage.SellQuery.frmErrQuery();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 检票查询ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            QueryManage.CheckTicketQuery.frmCheckTicketQuery f = new QueryManage.CheckTicketQuery.frmCheckTicketQuery();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 未检票查询ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -864,10 +881,16 @@ namespace station
 
         private void 包车ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            CharterManage.frmCharter f = new CharterManage.frmCharter();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 包车结算ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            CharterManage.frmCharterSettlement f = new CharterManage.frmCharterSettlement();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 包车统计表按车辆统计ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -964,6 +987,8 @@ namespace station
 
         private void 文件下载ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            SystemManage.frmUpload f = new SystemManage.frmUpload();
+            f.ShowDialog();
         }
 
         private void frmMain_KeyDown(object sender, KeyEventArgs e)
