@@ -310,6 +310,7 @@ public sealed partial class Engine
             {
                 ColumnReferenceExpression c => c.MultiPartIdentifier.Identifiers.Last().Value,
                 StringLiteral sl => sl.Value,
+                IdentifierLiteral il => il.Value,   // DATEDIFF(minute, ...) parses the datepart so
                 _ => "day",
             };
             switch (s.ToLowerInvariant())
