@@ -71,8 +71,10 @@ namespace station.Tests
             {
                 frmReturnTicket r = f as frmReturnTicket;
                 if (r == null) return onOther != null && onOther(f);
-                try { act(r); } catch (Exception e) { error = e; }
-                r.Close();
+                Action run = () => { try { act(r); } catch (Exception e) { error = e; } r.Close(); };
+                // still loading while the stock dialog its Load opened is up: act once it is shown
+                if (Application.OpenForms.OfType<frmInsteadTicket>().Any()) r.Shown += (s, e) => run();
+                else run();
                 return true;
             });
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
@@ -101,10 +103,10 @@ namespace station.Tests
         [Fact]
         public void RefundsATicketByEachFeeFormula()
         {
+            frmMain main = Ui.Main();
             Setup("T10R", RunDate, "1111111111");
             string[] ids = { "T10-1", "T10-2", "T10-3" };
             for (int i = 0; i < 3; i++) Ticket(ids[i], "T10R", RunDate, (i + 1).ToString());
-            frmMain main = Ui.Main();
             string formula = PublicFunction.s0055;
             List<string> types = new List<string>(), asked = new List<string>(), grid = new List<string>();
             string receipt = null;
@@ -148,9 +150,10 @@ namespace station.Tests
         [Fact]
         public void RefundsAGroupTicketSeatBySeat()
         {
+            frmMain main = Ui.Main();
             Setup("T10G", RunDate, "1111111111");
             Ticket("T10-G", "T10G", RunDate, "4.5.6", "集体票");
-            RefundWindow(Ui.Main(), r =>
+            RefundWindow(main, r =>
             {
                 LookUp(r, "T10-G");
                 Confirm(r);
@@ -163,6 +166,7 @@ namespace station.Tests
         [Fact]
         public void RefusesCheckedRefundedVoidedAndLateTickets()
         {
+            frmMain main = Ui.Main();
             string yesterday = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd");
             Setup("T10R", RunDate, "1111111111");
             Ticket("T10-C", "T10R", RunDate, "7");
@@ -173,7 +177,7 @@ namespace station.Tests
             Sql("INSERT INTO ts_ErrTicket (et_TicketID) VALUES ('T10-E')");
             Ticket("T10-L", "T10R", yesterday, "1");
             List<string> seen = new List<string>();
-            RefundWindow(Ui.Main(), r =>
+            RefundWindow(main, r =>
             {
                 foreach (string id in new[] { "T10-C", "T10-T", "T10-E", "T10-L", "T10-none" }) seen.AddRange(LookUp(r, id));
                 seen.AddRange(Confirm(r));
@@ -187,10 +191,11 @@ namespace station.Tests
         public void RepairsTheSeatMapOfTheLookedUpTicketsRun()
         {
             // marked refunded without a refund record: the run of this ticket is re-checked, whatever the boxes held
+            frmMain main = Ui.Main();
             Setup("T10Q", RunDate, "1111111111");
             Ticket("T10-X", "T10Q", RunDate, "2", state: 1);
             List<string> seen = null;
-            RefundWindow(Ui.Main(), r => { seen = LookUp(r, "T10-X"); });
+            RefundWindow(main, r => { seen = LookUp(r, "T10-X"); });
             Assert.Equal(new[] { "该班次座位状态有误，已校验，请重新再进行退票操作！" }, seen);
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT st_TicketState FROM ts_SellTicket WHERE st_TicketID = 'T10-X'")));
             Assert.Equal("0100000000", Sql("SELECT tml_SeatStatus FROM ts_TicketModel WHERE tml_NoOfRunsID = 'T10Q' AND tml_NoOfRunsdate = @p0", RunDate));
@@ -199,9 +204,10 @@ namespace station.Tests
         [Fact]
         public void WithoutCurrentStockTheChosenBatchBecomesCurrent()
         {
+            frmMain main = Ui.Main();
             Stock(9000001L, 9000050L, "未用", 9100001L, 9100050L, "未用");
             string receipt = null;
-            List<string> seen = RefundWindow(Ui.Main(), r => { receipt = Ui.Find<Label>(r, "labCurrentTicket").Text; }, f =>
+            List<string> seen = RefundWindow(main, r => { receipt = Ui.Find<Label>(r, "labCurrentTicket").Text; }, f =>
             {
                 if (f.Text != "更换票据") return false;
                 DataGridView dgv = Ui.Find<DataGridView>(f, "dgvTicket");
@@ -209,7 +215,7 @@ namespace station.Tests
                 Ui.Find<Button>(f, "butOK").PerformClick();
                 return true;
             });
-            Assert.Equal("更换票据", seen[0]);
+            Assert.Contains("更换票据", seen);
             Assert.Equal("9100001", receipt);
             Assert.Equal("未用", Sql("SELECT tp_UseState FROM ts_TicketProvide WHERE tp_InceptUserID = @p0 AND tp_CurrentTicket = 9000001", PublicFunction.UserNo));
         }
@@ -217,9 +223,10 @@ namespace station.Tests
         [Fact]
         public void ClosingTheStockDialogWithoutAChoiceDoesNotReopenIt()
         {
+            frmMain main = Ui.Main();
             Stock(9000001L, 9000050L, "未用", 9100001L, 9100050L, "未用");
             string receipt = null;
-            List<string> seen = RefundWindow(Ui.Main(), r => { receipt = Ui.Find<Label>(r, "labCurrentTicket").Text; }, f =>
+            List<string> seen = RefundWindow(main, r => { receipt = Ui.Find<Label>(r, "labCurrentTicket").Text; }, f =>
             {
                 if (f.Text != "更换票据") return false;
                 f.Close();
@@ -232,6 +239,7 @@ namespace station.Tests
         [Fact]
         public void ShowsTheDaysTakingsOfASeller()
         {
+            frmMain main = Ui.Main();
             const string day = "2020-03-05";
             string seller = PublicFunction.UserNo;
             foreach (string table in new[] { "DELETE FROM ts_SellTicket WHERE st_SellID = @p0 AND st_SellDate = @p1",
@@ -246,7 +254,6 @@ namespace station.Tests
             Sql("INSERT INTO ts_ErrTicket (et_TicketID, et_ErrUserID, et_ErrDate, et_SellPrice) VALUES ('T10D3', @p0, @p1, 20)", seller, day);
             Sql("INSERT INTO ts_SafetyTicket (sat_SafetyMoney, sat_SellDate, sat_SellID, sat_TradingType) VALUES (2, @p1, @p0, '成功')", seller, day);
 
-            frmMain main = Ui.Main();
             Ui.Menu(main, "财务管理", "营收缴款");
             frmDayStat f = main.MdiChildren.OfType<frmDayStat>().Single();
             DataGridView sellers = Ui.Find<DataGridView>(f, "dgvUsInfor");

@@ -37,7 +37,9 @@ namespace station.SellManage
             // 
             // dtpdate
             // 
+            this.dtpdate.CustomFormat = "yyyy-MM-dd";
             this.dtpdate.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dtpdate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpdate.Location = new System.Drawing.Point(270, 8);
             this.dtpdate.Name = "dtpdate";
             this.dtpdate.Size = new System.Drawing.Size(154, 29);
