@@ -350,6 +350,9 @@ namespace station
 
         private void 站务费分段设置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            OperationManage.ServiceFeeSet.frmServiceFeeSet f = new OperationManage.ServiceFeeSet.frmServiceFeeSet();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 站务费硬调ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -386,6 +389,9 @@ namespace station
 
         private void 售票窗口限制ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            OperationManage.ShellWindows.frmShellWindows f = new OperationManage.ShellWindows.frmShellWindows();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 打折票类型管理ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -564,6 +570,9 @@ namespace station
 
         private void 结算单统计表按车属单位统计ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            StatManage.JsdReport.frmUnitJsdReport f = new StatManage.JsdReport.frmUnitJsdReport();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 结算单统计表按线路统计ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -683,6 +692,9 @@ namespace station
 
         private void 售票员日统计ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            StatManage.SellReport.frmSellNoOfRunsDayReport f = new StatManage.SellReport.frmSellNoOfRunsDayReport();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 售票员营收统计ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -793,10 +805,16 @@ namespace station
 
         private void 售票员预售统计表ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            StatManage.SellReport.frmSellAdvance f = new StatManage.SellReport.frmSellAdvance();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 预售统计表ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            StatManage.SellReport.frmSellPre f = new StatManage.SellReport.frmSellPre();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 线路车辆装载售票统计表ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -849,6 +867,9 @@ namespace station
 
         private void ToolStripMenuItem109_Click(object sender, EventArgs e)
         {
+            StatManage.JsdReport.frmUnitJsdReport f = new StatManage.JsdReport.frmUnitJsdReport();
+            f.MdiParent = this;
+            f.Show();
         }
 
         private void 结算单统计线路ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -873,6 +894,8 @@ namespace station
 
         private void 行包寄存ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            LuggageCons.frmCloakRoomDeposit f = new LuggageCons.frmCloakRoomDeposit();
+            f.ShowDialog();
         }
 
         private void 行包托运ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1004,10 +1027,21 @@ namespace station
             toolStripStatusLabel5.Text += PublicFunction.UserSation;
         }
 
-        //有子窗口时隐藏快捷按钮
+        //有子窗口时隐藏快捷按钮，子窗口全部关闭后再显示
         private void frmMain_MdiChildActivate(object sender, EventArgs e)
         {
-            panel1.Visible = this.MdiChildren.Length == 0;
+            Form child = this.ActiveMdiChild;
+            panel1.Visible = child == null;
+            if (child != null)
+            {
+                child.FormClosed -= mdiChild_FormClosed;
+                child.FormClosed += mdiChild_FormClosed;
+            }
+        }
+
+        private void mdiChild_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            panel1.Visible = Array.TrueForAll(this.MdiChildren, f => f == sender);
         }
 
         private void frmMain_FormClosed(object sender, FormClosedEventArgs e)
