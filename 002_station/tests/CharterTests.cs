@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using station.CharterManage;
 using Xunit;
 
+using static station.Tests.Db;
+
 namespace station.Tests
 {
     /// <summary>Issue 7: 包车管理 > 包车 and 包车结算.</summary>
@@ -14,31 +16,6 @@ namespace station.Tests
     {
         const string Bus = "T7BUS";
         const string Unit = "T7车属单位";
-
-        static int Sql(string sql, params object[] values)
-        {
-            using (SqlConnection conn = new PublicFunction().GetSqlConnection())
-            {
-                conn.Open();
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
-                return cmd.ExecuteNonQuery();
-            }
-        }
-
-        static DataTable Rows(string sql, params object[] values)
-        {
-            using (SqlConnection conn = new PublicFunction().GetSqlConnection())
-            {
-                SqlDataAdapter da = new SqlDataAdapter(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                    da.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
-                DataTable t = new DataTable();
-                da.Fill(t);
-                return t;
-            }
-        }
 
         static void Clean()
         {

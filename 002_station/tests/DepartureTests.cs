@@ -9,43 +9,14 @@ using station.CheckTicketManage;
 using station.SellManage;
 using Xunit;
 
+using static station.Tests.Db;
+
 namespace station.Tests
 {
     /// <summary>Issue 8: 路单管理 > 开结算单, 检票管理 > 取消发车 and 改签换乘.</summary>
     public class DepartureTests
     {
         static readonly string Today = DateTime.Today.ToString("yyyy-MM-dd");
-
-        static int Sql(string sql, params object[] values)
-        {
-            using (SqlConnection conn = new PublicFunction().GetSqlConnection())
-            {
-                conn.Open();
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
-                return cmd.ExecuteNonQuery();
-            }
-        }
-
-        static DataTable Rows(string sql, params object[] values)
-        {
-            using (SqlConnection conn = new PublicFunction().GetSqlConnection())
-            {
-                SqlDataAdapter da = new SqlDataAdapter(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                    da.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
-                DataTable t = new DataTable();
-                da.Fill(t);
-                return t;
-            }
-        }
-
-        static object One(string sql, params object[] values)
-        {
-            DataTable t = Rows(sql, values);
-            return t.Rows.Count == 0 ? null : t.Rows[0][0];
-        }
 
         // The test's runs are T8xx, its buses T8B*, its tickets 88000*.
         static void Clean()
@@ -170,7 +141,7 @@ namespace station.Tests
                 Assert.Equal(9.7m, Convert.ToDecimal(bh["bh_RateMoney1"]));
                 Assert.Equal(0m, Convert.ToDecimal(bh["bh_RateMoney2"]));
                 Assert.Equal(2, Rows("SELECT ct_TicketID FROM ts_CheckTicket WHERE ct_BalanceNO = @p0", no).Rows.Count);
-                Assert.Equal("已打单", One("SELECT rt_Register FROM ts_Report WHERE rt_NoOfRunsID = 'T801'"));
+                Assert.Equal("已打单", Sql("SELECT rt_Register FROM ts_Report WHERE rt_NoOfRunsID = 'T801'"));
                 DataRow bl = Rows("SELECT * FROM ts_BalanceList WHERE bl_BalanceNO = @p0", no).Rows.Cast<DataRow>().Single();
                 Assert.Equal(2, Convert.ToInt32(bl["bl_TicketTotal"]));
                 Assert.Equal("新城", bl["bl_ReachStation"].ToString());
@@ -198,15 +169,15 @@ namespace station.Tests
                 StatusStrip status = Ui.Find<StatusStrip>(f, "statusStrip1");
                 Assert.Equal("1", status.Items["labLeaveTicket"].Text);
                 Assert.Empty(Ui.Modals(() => Ui.Find<Button>(f, "butRefresh").PerformClick()));
-                Assert.Equal("8000005", One("SELECT bh_BalanceNO FROM ts_BalanceInHand WHERE bh_NoOfRunsID = 'T802'"));
-                Assert.Equal(8000006L, Convert.ToInt64(One("SELECT tp_CurrentTicket FROM ts_TicketProvide WHERE tp_InceptUserID = @p0 AND tp_Type = '结算单'", PublicFunction.UserNo)));
+                Assert.Equal("8000005", Sql("SELECT bh_BalanceNO FROM ts_BalanceInHand WHERE bh_NoOfRunsID = 'T802'"));
+                Assert.Equal(8000006L, Convert.ToInt64(Sql("SELECT tp_CurrentTicket FROM ts_TicketProvide WHERE tp_InceptUserID = @p0 AND tp_Type = '结算单'", PublicFunction.UserNo)));
                 Assert.Equal("0", status.Items["labLeaveTicket"].Text);
 
                 f.tbNoOfRunsID.Text = "T803";
                 Ui.Find<Button>(f, "butSee").PerformClick();
                 var seen = Ui.Modals(() => Ui.Find<Button>(f, "butRefresh").PerformClick());
                 Assert.Equal(new[] { "票据已经用完！" }, seen);
-                Assert.Null(One("SELECT bh_BalanceNO FROM ts_BalanceInHand WHERE bh_NoOfRunsID = 'T803'"));
+                Assert.Null(Sql("SELECT bh_BalanceNO FROM ts_BalanceInHand WHERE bh_NoOfRunsID = 'T803'"));
             }
             finally { PublicFunction.s0073 = setting; main.Close(); }
         }
@@ -223,9 +194,9 @@ namespace station.Tests
                 frmBalanceInHand f = OpenBalance(main, "T804");
                 var seen = Ui.Modals(() => Ui.Find<Button>(f, "butRefresh").PerformClick());
                 Assert.Equal(new[] { "车辆信息中无此车辆编号！" }, seen);
-                Assert.Null(One("SELECT bh_BalanceNO FROM ts_BalanceInHand WHERE bh_NoOfRunsID = 'T804'"));
-                Assert.Equal("已发车", One("SELECT rt_Register FROM ts_Report WHERE rt_NoOfRunsID = 'T804'"));
-                Assert.Equal(DBNull.Value, One("SELECT ct_BalanceNO FROM ts_CheckTicket WHERE ct_TicketID = '8800005'"));
+                Assert.Null(Sql("SELECT bh_BalanceNO FROM ts_BalanceInHand WHERE bh_NoOfRunsID = 'T804'"));
+                Assert.Equal("已发车", Sql("SELECT rt_Register FROM ts_Report WHERE rt_NoOfRunsID = 'T804'"));
+                Assert.Equal(DBNull.Value, Sql("SELECT ct_BalanceNO FROM ts_CheckTicket WHERE ct_TicketID = '8800005'"));
             }
             finally { main.Close(); }
         }
@@ -247,7 +218,7 @@ namespace station.Tests
                 Stopwatch watch = Stopwatch.StartNew();
                 var seen = Ui.Modals(() =>
                 {
-                    while (watch.Elapsed.TotalSeconds < 15 && One("SELECT rt_Register FROM ts_Report WHERE rt_NoOfRunsID = 'T805'").ToString() != "已打单")
+                    while (watch.Elapsed.TotalSeconds < 15 && Sql("SELECT rt_Register FROM ts_Report WHERE rt_NoOfRunsID = 'T805'").ToString() != "已打单")
                     {
                         Application.DoEvents();
                         System.Threading.Thread.Sleep(100);
@@ -255,7 +226,7 @@ namespace station.Tests
                 });
                 Assert.Empty(seen);
                 Assert.InRange(watch.Elapsed.TotalSeconds, 5, 15);
-                Assert.NotNull(One("SELECT bh_BalanceNO FROM ts_BalanceInHand WHERE bh_NoOfRunsID = 'T805'"));
+                Assert.NotNull(Sql("SELECT bh_BalanceNO FROM ts_BalanceInHand WHERE bh_NoOfRunsID = 'T805'"));
             }
             finally { PublicFunction.s0036 = setting; main.Close(); }
         }
@@ -272,8 +243,8 @@ namespace station.Tests
                 frmCancelStartBus f = OpenCancel(main, "T8B2");
                 var seen = Ui.Modals(() => Ui.Find<Button>(f, "butDetlete").PerformClick());
                 Assert.Empty(seen);
-                Assert.Equal("未发车", One("SELECT rt_Register FROM ts_Report WHERE rt_NoOfRunsID = 'T811'"));
-                Assert.True(Convert.ToBoolean(One("SELECT pd_IsPass FROM ts_PriceDetail WHERE pd_NoOfRunsID = 'T811'")));
+                Assert.Equal("未发车", Sql("SELECT rt_Register FROM ts_Report WHERE rt_NoOfRunsID = 'T811'"));
+                Assert.True(Convert.ToBoolean(Sql("SELECT pd_IsPass FROM ts_PriceDetail WHERE pd_NoOfRunsID = 'T811'")));
                 Assert.Equal("未发车", Ui.Find<DataGridView>(f, "dgvReport").CurrentRow.Cells["发车情况"].Value);
             }
             finally { main.Close(); }
@@ -290,7 +261,7 @@ namespace station.Tests
                 frmCancelStartBus f = OpenCancel(main, "T8B3");
                 var seen = Ui.Modals(() => Ui.Find<Button>(f, "butDetlete").PerformClick());
                 Assert.Equal(new[] { "该车已打单，请先注销结算单！" }, seen);
-                Assert.Equal("已打单", One("SELECT rt_Register FROM ts_Report WHERE rt_NoOfRunsID = 'T812'"));
+                Assert.Equal("已打单", Sql("SELECT rt_Register FROM ts_Report WHERE rt_NoOfRunsID = 'T812'"));
             }
             finally { main.Close(); }
         }
@@ -380,10 +351,10 @@ namespace station.Tests
                 Assert.Equal(PublicFunction.s0041 == "1", checkIn);
                 Assert.Equal("T8B6", bus);
                 Assert.Equal("已成功改签！", info);
-                Assert.Equal("T821", One("SELECT st_NoOfRunsID FROM ts_SellTicket WHERE st_TicketID = '8800021'"));
-                Assert.Equal("1000", One("SELECT tml_SeatStatus FROM ts_TicketModel WHERE tml_NoOfRunsID = 'T821'"));
-                Assert.Equal("0000", One("SELECT tml_SeatStatus FROM ts_TicketModel WHERE tml_NoOfRunsID = 'T820'"));
-                Assert.Equal(checkIn ? "T821" : null, One("SELECT ct_NoOfRunsID FROM ts_CheckTicket WHERE ct_TicketID = '8800021'"));
+                Assert.Equal("T821", Sql("SELECT st_NoOfRunsID FROM ts_SellTicket WHERE st_TicketID = '8800021'"));
+                Assert.Equal("1000", Sql("SELECT tml_SeatStatus FROM ts_TicketModel WHERE tml_NoOfRunsID = 'T821'"));
+                Assert.Equal("0000", Sql("SELECT tml_SeatStatus FROM ts_TicketModel WHERE tml_NoOfRunsID = 'T820'"));
+                Assert.Equal(checkIn ? "T821" : null, Sql("SELECT ct_NoOfRunsID FROM ts_CheckTicket WHERE ct_TicketID = '8800021'"));
             }
             finally { main.Close(); }
         }
@@ -406,8 +377,8 @@ namespace station.Tests
                     Key(a.tbTicketID, Keys.Enter);
                 });
                 Assert.Equal(!before, after);
-                Assert.Equal("T821", One("SELECT st_NoOfRunsID FROM ts_SellTicket WHERE st_TicketID = '8800021'"));
-                Assert.Equal(after ? "T821" : null, One("SELECT ct_NoOfRunsID FROM ts_CheckTicket WHERE ct_TicketID = '8800021'"));
+                Assert.Equal("T821", Sql("SELECT st_NoOfRunsID FROM ts_SellTicket WHERE st_TicketID = '8800021'"));
+                Assert.Equal(after ? "T821" : null, Sql("SELECT ct_NoOfRunsID FROM ts_CheckTicket WHERE ct_TicketID = '8800021'"));
             }
             finally { main.Close(); }
         }

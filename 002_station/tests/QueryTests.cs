@@ -11,24 +11,14 @@ using station.QueryManage.SellQuery;
 using station.WebTkManage;
 using Xunit;
 
+using static station.Tests.Db;
+
 namespace station.Tests
 {
     /// <summary>Issue 9: 检票查询, 废票查询, 网售订单查询.</summary>
     public class QueryTests
     {
         static readonly string Today = DateTime.Now.ToString("yyyy-MM-dd");
-
-        static void Sql(string sql, params object[] values)
-        {
-            using (SqlConnection conn = new PublicFunction().GetSqlConnection())
-            {
-                conn.Open();
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
-                cmd.ExecuteNonQuery();
-            }
-        }
 
         static void DoubleClick(Control c)
         {

@@ -8,6 +8,8 @@ using Microsoft.Reporting.WinForms;
 using station.SellManage;
 using Xunit;
 
+using static station.Tests.Db;
+
 namespace station.Tests
 {
     /// <summary>
@@ -17,17 +19,6 @@ namespace station.Tests
     public class RefundTests
     {
         static readonly string RunDate = DateTime.Today.AddDays(10).ToString("yyyy-MM-dd");
-
-        static object Sql(string sql, params object[] args)
-        {
-            using (SqlConnection conn = new PublicFunction().GetSqlConnection())
-            {
-                conn.Open();
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
 
         /// <summary>The operator's 客票 stock: one batch per (first, last, state).</summary>
         static void Stock(params object[] batches)

@@ -9,22 +9,13 @@ using station.OperationManage.ServiceFeeSet;
 using station.OperationManage.ShellWindows;
 using Xunit;
 
+using static station.Tests.Db;
+
 namespace station.Tests
 {
     /// <summary>Issue 11: 站务费分段设置, 售票窗口限制 and 行包寄存, opened from frmMain's menu.</summary>
     public class SettingsTests
     {
-        static object Scalar(string sql, params object[] values)
-        {
-            using (SqlConnection conn = new PublicFunction().GetSqlConnection())
-            {
-                conn.Open();
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         static List<string> Column(DataGridView grid, string column)
         {
             return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
@@ -45,8 +36,8 @@ namespace station.Tests
         [Fact]
         public void ServiceFeeSetListsBandsAndTheRegistrationErrorLocksChanges()
         {
-            Scalar("DELETE FROM ts_ServiceFeeSet WHERE sf_StationID = @p0", "T11");
-            Scalar("INSERT INTO ts_ServiceFeeSet (sf_StationID, sf_Station, sf_BeginKilometer, sf_EndKilometer, sf_ServiceFee) VALUES (@p0, @p1, @p2, @p3, @p4)", "T11", "测试站", 0.0, 50.0, 1.5m);
+            Sql("DELETE FROM ts_ServiceFeeSet WHERE sf_StationID = @p0", "T11");
+            Sql("INSERT INTO ts_ServiceFeeSet (sf_StationID, sf_Station, sf_BeginKilometer, sf_EndKilometer, sf_ServiceFee) VALUES (@p0, @p1, @p2, @p3, @p4)", "T11", "测试站", 0.0, 50.0, 1.5m);
             frmMain main = Ui.Main();
 
             List<string> seen = Ui.Modals(() => Ui.Menu(main, "业务管理", "站务费设置(高级)", "站务费分段设置"));
@@ -62,8 +53,8 @@ namespace station.Tests
         [Fact]
         public void ServiceFeeSetPrintsTheListedBands()
         {
-            Scalar("DELETE FROM ts_ServiceFeeSet WHERE sf_StationID = @p0", "T11");
-            Scalar("INSERT INTO ts_ServiceFeeSet (sf_StationID, sf_Station, sf_BeginKilometer, sf_EndKilometer, sf_ServiceFee) VALUES (@p0, @p1, @p2, @p3, @p4)", "T11", "测试站", 50.0, 100.0, 2.5m);
+            Sql("DELETE FROM ts_ServiceFeeSet WHERE sf_StationID = @p0", "T11");
+            Sql("INSERT INTO ts_ServiceFeeSet (sf_StationID, sf_Station, sf_BeginKilometer, sf_EndKilometer, sf_ServiceFee) VALUES (@p0, @p1, @p2, @p3, @p4)", "T11", "测试站", 50.0, 100.0, 2.5m);
             frmMain main = Ui.Main();
             Ui.Modals(() => Ui.Menu(main, "业务管理", "站务费设置(高级)", "站务费分段设置"));
             frmServiceFeeSet f = main.MdiChildren.OfType<frmServiceFeeSet>().Single();
@@ -92,7 +83,7 @@ namespace station.Tests
         [Fact]
         public void ShellWindowsAddsALimit()
         {
-            Scalar("DELETE FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11");
+            Sql("DELETE FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11");
             frmMain main = Ui.Main();
             frmShellWindows f = OpenShellWindows(main);
 
@@ -105,15 +96,15 @@ namespace station.Tests
             }));
 
             Assert.Equal(new[] { "添加售票窗口限制" }, seen);
-            Assert.Equal("3号窗口", Scalar("SELECT sws_ShellWindows FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11"));
+            Assert.Equal("3号窗口", Sql("SELECT sws_ShellWindows FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11"));
             Assert.Contains("T11", Column(f.dgvBusUnitShell, "售票员ID"));
         }
 
         [Fact]
         public void ShellWindowsEditsTheSelectedLimit()
         {
-            Scalar("DELETE FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11");
-            Scalar("INSERT INTO ts_ShellWindows (sws_ShellID, sws_Shell, sws_ShellWindows) VALUES (@p0, @p1, @p2)", "T11", "测试员", "3号窗口");
+            Sql("DELETE FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11");
+            Sql("INSERT INTO ts_ShellWindows (sws_ShellID, sws_Shell, sws_ShellWindows) VALUES (@p0, @p1, @p2)", "T11", "测试员", "3号窗口");
             frmMain main = Ui.Main();
             frmShellWindows f = OpenShellWindows(main);
             SelectSeller(f.dgvBusUnitShell, "T11");
@@ -127,15 +118,15 @@ namespace station.Tests
             }));
 
             Assert.Equal("3号窗口", shown);
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11")));
-            Assert.Equal("5号窗口", Scalar("SELECT sws_ShellWindows FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11"));
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11")));
+            Assert.Equal("5号窗口", Sql("SELECT sws_ShellWindows FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11"));
         }
 
         [Fact]
         public void ShellWindowsDeleteEndsInTheTrialMessage()
         {
-            Scalar("DELETE FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11");
-            Scalar("INSERT INTO ts_ShellWindows (sws_ShellID, sws_Shell, sws_ShellWindows) VALUES (@p0, @p1, @p2)", "T11", "测试员", "3号窗口");
+            Sql("DELETE FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11");
+            Sql("INSERT INTO ts_ShellWindows (sws_ShellID, sws_Shell, sws_ShellWindows) VALUES (@p0, @p1, @p2)", "T11", "测试员", "3号窗口");
             frmMain main = Ui.Main();
             frmShellWindows f = OpenShellWindows(main);
             SelectSeller(f.dgvBusUnitShell, "T11");
@@ -143,14 +134,14 @@ namespace station.Tests
             List<string> seen = Ui.Modals(() => Ui.Find<Button>(f, "butDetlete").PerformClick());
 
             Assert.Equal(new[] { "试用版，未提供该功能" }, seen);
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11")));
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11")));
         }
 
         [Fact]
         public void ShellWindowsPrintsTheListedLimits()
         {
-            Scalar("DELETE FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11");
-            Scalar("INSERT INTO ts_ShellWindows (sws_ShellID, sws_Shell, sws_ShellWindows) VALUES (@p0, @p1, @p2)", "T11", "测试员", "3号窗口");
+            Sql("DELETE FROM ts_ShellWindows WHERE sws_ShellID = @p0", "T11");
+            Sql("INSERT INTO ts_ShellWindows (sws_ShellID, sws_Shell, sws_ShellWindows) VALUES (@p0, @p1, @p2)", "T11", "测试员", "3号窗口");
             frmMain main = Ui.Main();
             frmShellWindows f = OpenShellWindows(main);
 
@@ -177,28 +168,28 @@ namespace station.Tests
         [Fact]
         public void CloakRoomTakesADepositAndPrintsTheReceipt()
         {
-            Scalar("DELETE FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-1");
+            Sql("DELETE FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-1");
             frmMain main = Ui.Main();
 
             List<string> seen = Ui.Modals(() => Ui.Menu(main, "寄存托运", "行包寄存"), d => d is frmCloakRoomDeposit && ClickOK(d, x => FillDeposit(x, "T11-1")));
 
             Assert.Equal(new[] { "寄存" }, seen);
-            Assert.Equal("存放中", Scalar("SELECT cr_Type FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-1"));
-            Assert.Equal(5m, Convert.ToDecimal(Scalar("SELECT cr_KeepMoney FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-1")));
-            Assert.Equal(PublicFunction.UserNo, Scalar("SELECT cr_KeepUserID FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-1"));
+            Assert.Equal("存放中", Sql("SELECT cr_Type FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-1"));
+            Assert.Equal(5m, Convert.ToDecimal(Sql("SELECT cr_KeepMoney FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-1")));
+            Assert.Equal(PublicFunction.UserNo, Sql("SELECT cr_KeepUserID FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-1"));
         }
 
         [Fact]
         public void CloakRoomRefusesATagStillInStorage()
         {
-            Scalar("DELETE FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-2");
-            Scalar("INSERT INTO ts_CloakRoom (cr_CustodyID, cr_PasserName, cr_KeepMoney, cr_Type) VALUES (@p0, @p1, @p2, @p3)", "T11-2", "李四", 3m, "存放中");
+            Sql("DELETE FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-2");
+            Sql("INSERT INTO ts_CloakRoom (cr_CustodyID, cr_PasserName, cr_KeepMoney, cr_Type) VALUES (@p0, @p1, @p2, @p3)", "T11-2", "李四", 3m, "存放中");
             frmMain main = Ui.Main();
 
             List<string> seen = Ui.Modals(() => Ui.Menu(main, "寄存托运", "行包寄存"), d => d is frmCloakRoomDeposit && ClickOK(d, x => FillDeposit(x, "T11-2")));
 
             Assert.Equal(new[] { "寄存", "该保管牌号还在存放中！" }, seen);
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-2")));
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-2")));
         }
     }
 }

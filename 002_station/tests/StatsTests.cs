@@ -9,23 +9,13 @@ using station.StatManage.JsdReport;
 using station.StatManage.SellReport;
 using Xunit;
 
+using static station.Tests.Db;
+
 namespace station.Tests
 {
     /// <summary>Issue 12: 结算单统计(车属单位), 售票员预售统计, 预售统计, 售票员班次单日统计表.</summary>
     public class StatsTests
     {
-        static void Sql(string sql, params object[] values)
-        {
-            using (SqlConnection conn = new PublicFunction().GetSqlConnection())
-            {
-                conn.Open();
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         // The table the form handed to its viewer as "DataSet1".
         static DataTable Shown(Form f)
         {

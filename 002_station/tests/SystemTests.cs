@@ -7,25 +7,16 @@ using System.Windows.Forms;
 using station.SystemManage;
 using Xunit;
 
+using static station.Tests.Db;
+
 namespace station.Tests
 {
     /// <summary>Issue 13: 转换存储数据库 (frmDataBak) and 文件更新 (frmUpload), opened from frmMain's menu.</summary>
     public class SystemTests
     {
-        static object Scalar(string sql, params object[] values)
-        {
-            using (SqlConnection conn = new PublicFunction().GetSqlConnection())
-            {
-                conn.Open();
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         static int Count(string sql, params object[] values)
         {
-            return Convert.ToInt32(Scalar(sql, values));
+            return Convert.ToInt32(Sql(sql, values));
         }
 
         /// <summary>
@@ -53,8 +44,8 @@ namespace station.Tests
         [Fact]
         public void DataBakShowsTheDatabasesAndTheSchedule()
         {
-            Scalar("DELETE FROM ts_DataBak WHERE db_Item IN (@p0, @p1)", "售票", "检票");
-            Scalar("INSERT INTO ts_DataBak (db_Item, db_Date, db_Grammar, db_TimeCarry) VALUES (@p0, @p1, @p2, @p3)", "售票", 5, "1", "21:15");
+            Sql("DELETE FROM ts_DataBak WHERE db_Item IN (@p0, @p1)", "售票", "检票");
+            Sql("INSERT INTO ts_DataBak (db_Item, db_Date, db_Grammar, db_TimeCarry) VALUES (@p0, @p1, @p2, @p3)", "售票", 5, "1", "21:15");
             string[] shown = null;
 
             List<string> seen = InDialog<frmDataBak>("转换存储数据库", f => shown = new[]
@@ -66,26 +57,26 @@ namespace station.Tests
             Assert.Equal(new[] { "转换存储数据库" }, seen);
             Assert.Equal(new[] { "garbedex", "bakgarbedex", "5", "True", "21:15" }, shown);
             // a missing item is seeded
-            Assert.Equal("23:30", Scalar("SELECT db_TimeCarry FROM ts_DataBak WHERE db_Item = @p0 AND db_Date = 0 AND db_Grammar = '1'", "检票"));
+            Assert.Equal("23:30", Sql("SELECT db_TimeCarry FROM ts_DataBak WHERE db_Item = @p0 AND db_Date = 0 AND db_Grammar = '1'", "检票"));
         }
 
         static void WriteRows()
         {
             foreach (string db in new[] { "garbedex", "bakgarbedex" })
             {
-                Scalar("DELETE FROM " + db + ".dbo.ts_SellTicket WHERE st_TicketID LIKE 'T13-%'");
-                Scalar("DELETE FROM " + db + ".dbo.ts_WordLog WHERE wl_UserID = 'T13'");
+                Sql("DELETE FROM " + db + ".dbo.ts_SellTicket WHERE st_TicketID LIKE 'T13-%'");
+                Sql("DELETE FROM " + db + ".dbo.ts_WordLog WHERE wl_UserID = 'T13'");
             }
             // already archived earlier
-            Scalar("INSERT INTO bakgarbedex.dbo.ts_SellTicket (st_TicketID, st_NoOfRunsdate, st_SellPrice) VALUES (@p0, @p1, @p2)", "T13-0", "2000-06-01", 10m);
+            Sql("INSERT INTO bakgarbedex.dbo.ts_SellTicket (st_TicketID, st_NoOfRunsdate, st_SellPrice) VALUES (@p0, @p1, @p2)", "T13-0", "2000-06-01", 10m);
             string[] days = { "2000-12-31", "2001-01-01", "2001-01-02" };
             for (int i = 0; i < 3; i++)
             {
-                Scalar("INSERT INTO ts_SellTicket (st_TicketID, st_NoOfRunsdate, st_SellPrice, st_TicketState) VALUES (@p0, @p1, @p2, 0)", "T13-" + (i + 1), days[i], 20m + i);
+                Sql("INSERT INTO ts_SellTicket (st_TicketID, st_NoOfRunsdate, st_SellPrice, st_TicketState) VALUES (@p0, @p1, @p2, 0)", "T13-" + (i + 1), days[i], 20m + i);
             }
             foreach (string at in new[] { "2000-12-31 08:00:00", "2001-01-01 00:00:00", "2001-01-01 10:00:00" })
             {
-                Scalar("INSERT INTO ts_WordLog (wl_DateTime, wl_UserID, wl_User, wl_Windows, wl_PcName, wl_WordViscera) VALUES (@p0, 'T13', @p1, @p2, @p3, @p4)", at, "测试员", "frmDataBak", "PC1", "测试日志");
+                Sql("INSERT INTO ts_WordLog (wl_DateTime, wl_UserID, wl_User, wl_Windows, wl_PcName, wl_WordViscera) VALUES (@p0, 'T13', @p1, @p2, @p3, @p4)", at, "测试员", "frmDataBak", "PC1", "测试日志");
             }
         }
 
@@ -123,7 +114,7 @@ namespace station.Tests
             Assert.Equal(new[] { "转换存储数据库", "确定是否执行删除“2001-01-01”前的数据，并转存到bakgarbedex备份数据库下？", "成功转存！" }, seen);
             Assert.Equal("T13-3", Tickets("garbedex"));
             Assert.Equal("T13-0,T13-1,T13-2", Tickets("bakgarbedex"));
-            Assert.Equal(21m, Convert.ToDecimal(Scalar("SELECT st_SellPrice FROM bakgarbedex.dbo.ts_SellTicket WHERE st_TicketID = @p0", "T13-2")));
+            Assert.Equal(21m, Convert.ToDecimal(Sql("SELECT st_SellPrice FROM bakgarbedex.dbo.ts_SellTicket WHERE st_TicketID = @p0", "T13-2")));
             // the log is cut at the cutoff's midnight
             Assert.Equal("2001-01-01 10:00:00", Logs("garbedex"));
             Assert.Equal("2000-12-31 08:00:00,2001-01-01 00:00:00", Logs("bakgarbedex"));
@@ -166,7 +157,7 @@ namespace station.Tests
         [Fact]
         public void UploadStoresAVersionAndDownloadWritesItsBytes()
         {
-            Scalar("DELETE FROM ts_VersionInfo WHERE vi_Name = @p0", "T13.bin");
+            Sql("DELETE FROM ts_VersionInfo WHERE vi_Name = @p0", "T13.bin");
             string dir = Path.Combine(Path.GetTempPath(), "T13-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             byte[] bytes = Enumerable.Range(0, 3000).Select(i => (byte)(i * 7)).ToArray();
@@ -184,7 +175,7 @@ namespace station.Tests
             }, () => file);
 
             Assert.Equal(new[] { "版 本 上 传", "Open", "文件上传成功", "Save As" }, seen);
-            Assert.Equal(9999.0, Convert.ToDouble(Scalar("SELECT vi_Version FROM ts_VersionInfo WHERE vi_Name = @p0", "T13.bin")));
+            Assert.Equal(9999.0, Convert.ToDouble(Sql("SELECT vi_Version FROM ts_VersionInfo WHERE vi_Name = @p0", "T13.bin")));
             Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(dir, "down.bin")));
             Directory.Delete(dir, true);
         }
