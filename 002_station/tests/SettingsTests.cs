@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using station.LuggageCons;
 using station.OperationManage.ServiceFeeSet;
@@ -169,6 +171,9 @@ namespace station.Tests
         public void CloakRoomTakesADepositAndPrintsTheReceipt()
         {
             Sql("DELETE FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-1");
+            // the default printer is a cups-pdf queue: each printed job lands as a file in ~/PDF
+            string pdf = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            int printed = Directory.Exists(pdf) ? Directory.GetFiles(pdf).Length : 0;
             frmMain main = Ui.Main();
 
             List<string> seen = Ui.Modals(() => Ui.Menu(main, "寄存托运", "行包寄存"), d => d is frmCloakRoomDeposit && ClickOK(d, x => FillDeposit(x, "T11-1")));
@@ -177,6 +182,7 @@ namespace station.Tests
             Assert.Equal("存放中", Sql("SELECT cr_Type FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-1"));
             Assert.Equal(5m, Convert.ToDecimal(Sql("SELECT cr_KeepMoney FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-1")));
             Assert.Equal(PublicFunction.UserNo, Sql("SELECT cr_KeepUserID FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-1"));
+            Assert.True(SpinWait.SpinUntil(() => Directory.Exists(pdf) && Directory.GetFiles(pdf).Length > printed, 30000), "no page reached the printer");
         }
 
         [Fact]
