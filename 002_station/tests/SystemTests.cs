@@ -35,8 +35,17 @@ namespace station.Tests
                 }
                 Button ok = d.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
                 if (ok == null) return false;
-                d.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = file();
-                d.BeginInvoke((Action)(() => ok.PerformClick()));
+                ComboBox name = d.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList);
+                // Mono's file dialog deadlocks when it is closed while its thumbnail thread still runs
+                // (it joins the thread that waits on the UI thread): let it settle before clicking
+                Timer retry = new Timer { Interval = 3000 };
+                retry.Tick += (s, e) =>
+                {
+                    if (d.IsDisposed || !d.Visible) { retry.Dispose(); return; }
+                    name.Text = file();
+                    ok.PerformClick();
+                };
+                retry.Start();
                 return true;
             }, answers);
         }
