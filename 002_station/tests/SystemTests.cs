@@ -172,6 +172,10 @@ namespace station.Tests
             byte[] bytes = Enumerable.Range(0, 3000).Select(i => (byte)(i * 7)).ToArray();
             File.WriteAllBytes(Path.Combine(dir, "up.bin"), bytes);
             string file = Path.Combine(dir, "up.bin");
+            // Mono's file dialog starts in the folder it noted last time and deadlocks on closing when
+            // that folder is gone (an earlier run's): let it start afresh
+            string noted = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono", "mwf_config");
+            if (File.Exists(noted)) File.Delete(noted);
 
             List<string> seen = InDialog<frmUpload>("文件更新", f =>
             {
