@@ -172,7 +172,7 @@ namespace station.Tests
         {
             Sql("DELETE FROM ts_CloakRoom WHERE cr_CustodyID = @p0", "T11-1");
             // the default printer is a cups-pdf queue: each printed job lands as a file in ~/PDF
-            string pdf = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            string pdf = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
             int printed = Directory.Exists(pdf) ? Directory.GetFiles(pdf).Length : 0;
             frmMain main = Ui.Main();
 
