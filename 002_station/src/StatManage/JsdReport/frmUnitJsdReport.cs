@@ -150,7 +150,7 @@ namespace station.StatManage.JsdReport
             this.label10.Name = "label10";
             this.label10.Size = new Size(41, 19);
             this.label10.TabIndex = 171;
-            this.label10.Text = "单位:";
+            this.label10.Text = "线路:";
             // 
             // label2
             // 
