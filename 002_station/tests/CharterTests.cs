@@ -43,11 +43,6 @@ namespace station.Tests
             return Application.OpenForms.OfType<frmRdPrint>().Last();
         }
 
-        static DataTable Printed(frmRdPrint p)
-        {
-            return (DataTable)p.reportViewer1.LocalReport.DataSources["DataSet1"].Value;
-        }
-
         static frmCharter OpenCharter(frmMain main)
         {
             Ui.Menu(main, "包车管理", "包车");
@@ -200,7 +195,7 @@ namespace station.Tests
                 Ui.Find<Button>(f, "butPrint").PerformClick();
                 frmRdPrint p = Preview();
                 Assert.Equal("station.CharterManage.rptCharter.rdlc", p.reportViewer1.LocalReport.ReportEmbeddedResource);
-                DataTable t = Printed(p);
+                DataTable t = Ui.Shown(p.reportViewer1);
                 Assert.Single(t.Rows);
                 Assert.Equal("T7-5", t.Rows[0]["包车单号"].ToString());
                 p.Close();
@@ -323,7 +318,7 @@ namespace station.Tests
                 Assert.Equal(0, f.dgvCharterTemp.RowCount);
                 frmRdPrint p = Preview();
                 Assert.Equal("station.CharterManage.rptCharterSettlement.rdlc", p.reportViewer1.LocalReport.ReportEmbeddedResource);
-                Assert.Equal(new[] { "T7-14", "T7-15" }, Printed(p).Rows.Cast<DataRow>().Select(r => r["包车单号"].ToString()).OrderBy(s => s));
+                Assert.Equal(new[] { "T7-14", "T7-15" }, Ui.Shown(p.reportViewer1).Rows.Cast<DataRow>().Select(r => r["包车单号"].ToString()).OrderBy(s => s));
                 p.Close();
             }
             finally { main.Close(); }

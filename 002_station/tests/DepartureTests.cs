@@ -308,7 +308,7 @@ namespace station.Tests
                 frmCancelStartBus f = OpenCancel(main, "T8B5");
                 Ui.Field<ToolStripMenuItem>(f, "座位状态详细表ToolStripMenuItem").PerformClick();
                 frmRdPrint p = Application.OpenForms.OfType<frmRdPrint>().Last();
-                DataTable printed = (DataTable)p.reportViewer1.LocalReport.DataSources["DataSet1"].Value;
+                DataTable printed = Ui.Shown(p.reportViewer1);
                 Assert.Equal("station.CheckTicketManage.rptBirCheckTicket.rdlc", p.reportViewer1.LocalReport.ReportEmbeddedResource);
                 Assert.Equal(new[] { "8800007:", "8800008:已检" }, printed.Rows.Cast<DataRow>().Select(r => r["票号"] + ":" + r["检票状态"]).ToArray());
                 p.Close();

@@ -65,7 +65,7 @@ namespace station.Tests
 
             frmRdPrint p = Application.OpenForms.OfType<frmRdPrint>().Single();
             Assert.Equal("station.OperationManage.ServiceFeeSet.rptServiceFeeSet.rdlc", p.reportViewer1.LocalReport.ReportEmbeddedResource);
-            DataTable rows = (DataTable)p.reportViewer1.LocalReport.DataSources["DataSet1"].Value;
+            DataTable rows = Ui.Shown(p.reportViewer1);
             Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["所属车站ID"].ToString() == "T11" && Convert.ToDouble(r["结束里程"]) == 100.0);
             p.Close();
         }
@@ -151,7 +151,7 @@ namespace station.Tests
 
             frmRdPrint p = Application.OpenForms.OfType<frmRdPrint>().Single();
             Assert.Equal("station.OperationManage.ShellWindows.rptShellWindows.rdlc", p.reportViewer1.LocalReport.ReportEmbeddedResource);
-            DataTable rows = (DataTable)p.reportViewer1.LocalReport.DataSources["DataSet1"].Value;
+            DataTable rows = Ui.Shown(p.reportViewer1);
             Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["售票员ID"].ToString() == "T11" && r["售票窗口"].ToString() == "3号窗口");
             p.Close();
         }

@@ -19,7 +19,7 @@ namespace station.Tests
         // The table the form handed to its viewer as "DataSet1".
         static DataTable Shown(Form f)
         {
-            return (DataTable)Ui.Field<ReportViewer>(f, "reportViewer1").LocalReport.DataSources["DataSet1"].Value;
+            return Ui.Shown(Ui.Field<ReportViewer>(f, "reportViewer1"));
         }
 
         static string Parameter(Form f, string name)

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -76,6 +78,12 @@ namespace station.Tests
             try { action(); Application.DoEvents(); }
             finally { timer.Stop(); timer.Dispose(); }
             return seen;
+        }
+
+        /// <summary>The rows a report viewer was given as its data source "DataSet1".</summary>
+        public static DataTable Shown(ReportViewer viewer)
+        {
+            return (DataTable)viewer.LocalReport.DataSources["DataSet1"].Value;
         }
 
         public static T Find<T>(Control parent, string name) where T : Control
