@@ -11,7 +11,8 @@ namespace station
         static void Main()
         {
             Application.EnableVisualStyles();
-            SignIn();
+            try { SignIn(); }
+            catch (ApplicationException ex) { MessageBox.Show(ex.Message); return; }
             Application.Run(new frmMain());
         }
 

@@ -228,6 +228,7 @@ namespace station.Tests
         public void ACharterInAnotherOperatorsListIsNotCollectedAgain()
         {
             Clean();
+            Charter("T7-7", 400);
             Charter("T7-8", 600);
             Sql("INSERT INTO ts_CharterTemp (crt_ID, crt_BusID, crt_SettlementUserID, crt_SettlementUser) VALUES ('T7-8', @p0, 'T7OP', '别人')", Bus);
             frmMain main = Ui.Main();
@@ -238,6 +239,10 @@ namespace station.Tests
                 var seen = Ui.Modals(() => Ui.Raise(f.tbBusID, "KeyDown", new KeyEventArgs(Keys.Enter)));
                 Assert.Equal(new[] { "此结算单：T7-8，正在被别人正在结算当中！" }, seen);
                 Assert.Equal("T7OP", Rows("SELECT crt_SettlementUserID FROM ts_CharterTemp WHERE crt_ID='T7-8'").Rows[0][0].ToString());
+                // the search stops there, showing what it collected before
+                Assert.Equal(new[] { "T7-7" }, f.dgvCharterTemp.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["包车单号"].Value.ToString()));
+                Assert.Equal("1", f.tbBcCount.Text);
+                Assert.Equal(400m, decimal.Parse(f.tbMoneyCount.Text));
             }
             finally { main.Close(); }
         }

@@ -251,8 +251,7 @@ namespace station.Tests
             DataGridViewRow row = sellers.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["售票员ID"].Value.ToString() == seller);
             sellers.CurrentCell = row.Cells[0];
             DateTimePicker date = Ui.Find<DateTimePicker>(f, "dtpdate");
-            date.Value = new DateTime(2020, 3, 5);
-            Ui.Raise(date, "CloseUp", EventArgs.Empty);
+            date.Value = new DateTime(2020, 3, 5); // Mono's picker raises no CloseUp
             Dictionary<string, string> p = Ui.Field<List<ReportParameter>>(Ui.Find<ReportViewer>(f, "reportViewer1").LocalReport, "parameters")
                 .ToDictionary(x => x.Name, x => x.Values[0]);
             f.Close();

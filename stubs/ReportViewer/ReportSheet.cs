@@ -48,19 +48,35 @@ namespace ReportStandIn
                 if (row < 0) row = 0; // the parameters filled the first page: the rows start on this one
                 if (Rows == null || Rows.Columns.Count == 0) return false;
                 float w = (float)bounds.Width / Rows.Columns.Count;
-                for (int c = 0; c < Rows.Columns.Count; c++)
-                    g.DrawString(Rows.Columns[c].ColumnName, font, Brushes.Black, new RectangleF(bounds.Left + c * w, y, w, h));
-                y += h;
+                string[] cells = new string[Rows.Columns.Count];
+                for (int c = 0; c < cells.Length; c++) cells[c] = Rows.Columns[c].ColumnName;
+                y += DrawLine(g, font, cells, bounds.Left, y, w);
                 g.DrawLine(Pens.Black, bounds.Left, y, bounds.Right, y);
                 for (; row < Rows.Rows.Count; row++)
                 {
-                    if (y + h > bounds.Bottom) { if (row == 0) row = -1; return true; }
-                    for (int c = 0; c < Rows.Columns.Count; c++)
-                        g.DrawString(Convert.ToString(Rows.Rows[row][c]), font, Brushes.Black, new RectangleF(bounds.Left + c * w, y, w, h));
-                    y += h;
+                    for (int c = 0; c < cells.Length; c++) cells[c] = Convert.ToString(Rows.Rows[row][c]);
+                    if (y + LineHeight(g, font, cells, w) > bounds.Bottom) { if (row == 0) row = -1; return true; }
+                    y += DrawLine(g, font, cells, bounds.Left, y, w);
                 }
                 return false;
             }
+        }
+
+        /// <summary>Height of a line of cells, each wrapped within its column of width <paramref name="w"/>.</summary>
+        private static float LineHeight(Graphics g, Font font, string[] cells, float w)
+        {
+            float h = font.GetHeight(g) + 2;
+            foreach (string cell in cells) h = Math.Max(h, g.MeasureString(cell, font, (int)w).Height + 2);
+            return h;
+        }
+
+        /// <summary>Draws a line of cells from <paramref name="x"/>, <paramref name="y"/>; returns its height.</summary>
+        private static float DrawLine(Graphics g, Font font, string[] cells, float x, float y, float w)
+        {
+            float h = LineHeight(g, font, cells, w);
+            for (int c = 0; c < cells.Length; c++)
+                g.DrawString(cells[c], font, Brushes.Black, new RectangleF(x + c * w, y, w, h));
+            return h;
         }
 
         /// <summary>Prints the sheet on the default printer; returns when the job is spooled.</summary>
@@ -71,7 +87,22 @@ namespace ReportStandIn
             doc.DocumentName = Title;
             doc.PrintController = new StandardPrintController();
             doc.PrinterSettings.Copies = copies;
-            doc.PrintPage += delegate(object sender, PrintPageEventArgs e) { e.HasMorePages = DrawPage(e.Graphics, e.MarginBounds, ref row); };
+            doc.PrintPage += delegate(object sender, PrintPageEventArgs e)
+            {
+                // Mono's printer Graphics drops text drawn into rectangles and scales text drawn at a
+                // point, so the page is drawn into an image, as LocalReport.Render draws it, and printed.
+                using (Bitmap page = new Bitmap(e.PageBounds.Width * 2, e.PageBounds.Height * 2))
+                {
+                    page.SetResolution(100, 100);
+                    using (Graphics g = Graphics.FromImage(page))
+                    {
+                        g.Clear(Color.White);
+                        g.ScaleTransform(2, 2);
+                        e.HasMorePages = DrawPage(g, e.MarginBounds, ref row);
+                    }
+                    e.Graphics.DrawImage(page, e.PageBounds);
+                }
+            };
             doc.Print();
         }
     }

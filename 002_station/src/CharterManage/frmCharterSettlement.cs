@@ -208,10 +208,10 @@ namespace station.CharterManage
                     if (rs1.Read())
                     {
                         MessageBox.Show("此结算单：" + rs1["crt_ID"].ToString()+ "，正在被" + rs1["crt_SettlementUser"].ToString() + "正在结算当中！");
-                        // When a conflict is found, this returns at once. Rows collected earlier
-                        // in this pass stay in the temp list, later rows are skipped, and the grid
-                        // is not refreshed until view() next runs. The bus-unit search below shows
-                        // the message and carries on instead.
+                        // When a conflict is found, this stops at once. Rows collected earlier
+                        // in this pass stay in the temp list and are shown, later rows are skipped.
+                        // The bus-unit search below shows the message and carries on instead.
+                        this.view();
                         return;
                     }
                     else

@@ -703,7 +703,7 @@ namespace station.CheckTicketManage
             this.dgvReport.RowHeadersVisible = false;
             gridViewCellStyle2.Font = new Font("微软雅黑", 14.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)134);
             this.dgvReport.RowsDefaultCellStyle = gridViewCellStyle2;
-            this.dgvReport.RowTemplate.Height = 23;
+            this.dgvReport.RowTemplate.Height = 30;
             this.dgvReport.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgvReport.Size = new Size(875, 430);
             this.dgvReport.TabIndex = 0;

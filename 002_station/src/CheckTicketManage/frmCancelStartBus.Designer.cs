@@ -86,7 +86,7 @@ namespace station.CheckTicketManage
             this.dgvReport.RowHeadersVisible = false;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("宋体", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dgvReport.RowsDefaultCellStyle = dataGridViewCellStyle3;
-            this.dgvReport.RowTemplate.Height = 23;
+            this.dgvReport.RowTemplate.Height = 30;
             this.dgvReport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvReport.Size = new System.Drawing.Size(759, 440);
             this.dgvReport.TabIndex = 4;

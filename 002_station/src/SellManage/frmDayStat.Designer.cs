@@ -46,6 +46,7 @@ namespace station.SellManage
             this.dtpdate.TabIndex = 61;
             this.dtpdate.Value = new System.DateTime(2008, 6, 10, 0, 0, 0, 0);
             this.dtpdate.CloseUp += new System.EventHandler(this.dtpdate_CloseUp);
+            this.dtpdate.ValueChanged += new System.EventHandler(this.dtpdate_CloseUp);
             // 
             // label2
             // 

@@ -162,8 +162,7 @@ namespace station.SellManage
         }
         private void dtpdate_CloseUp(object sender, EventArgs e)
         {
-            // Only closing the drop-down refreshes the report. A date typed straight into the box
-            // does not.
+            // Closing the drop-down or changing the date refreshes the report.
             viewcr();
 
         }
