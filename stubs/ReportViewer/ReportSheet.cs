@@ -50,13 +50,17 @@ namespace ReportStandIn
                 float w = (float)bounds.Width / Rows.Columns.Count;
                 string[] cells = new string[Rows.Columns.Count];
                 for (int c = 0; c < cells.Length; c++) cells[c] = Rows.Columns[c].ColumnName;
-                y += DrawLine(g, font, cells, bounds.Left, y, w);
+                float lh = LineHeight(g, font, cells, w);
+                DrawLine(g, font, cells, bounds.Left, y, w, lh);
+                y += lh;
                 g.DrawLine(Pens.Black, bounds.Left, y, bounds.Right, y);
                 for (; row < Rows.Rows.Count; row++)
                 {
                     for (int c = 0; c < cells.Length; c++) cells[c] = Convert.ToString(Rows.Rows[row][c]);
-                    if (y + LineHeight(g, font, cells, w) > bounds.Bottom) { if (row == 0) row = -1; return true; }
-                    y += DrawLine(g, font, cells, bounds.Left, y, w);
+                    lh = LineHeight(g, font, cells, w);
+                    if (y + lh > bounds.Bottom) { if (row == 0) row = -1; return true; }
+                    DrawLine(g, font, cells, bounds.Left, y, w, lh);
+                    y += lh;
                 }
                 return false;
             }
@@ -70,13 +74,26 @@ namespace ReportStandIn
             return h;
         }
 
-        /// <summary>Draws a line of cells from <paramref name="x"/>, <paramref name="y"/>; returns its height.</summary>
-        private static float DrawLine(Graphics g, Font font, string[] cells, float x, float y, float w)
+        /// <summary>Draws a line of cells of height <paramref name="h"/> from <paramref name="x"/>, <paramref name="y"/>.</summary>
+        private static void DrawLine(Graphics g, Font font, string[] cells, float x, float y, float w, float h)
         {
-            float h = LineHeight(g, font, cells, w);
             for (int c = 0; c < cells.Length; c++)
                 g.DrawString(cells[c], font, Brushes.Black, new RectangleF(x + c * w, y, w, h));
-            return h;
+        }
+
+        /// <summary>Draws one page into an image of <paramref name="size"/> (hundredths of an inch), <paramref name="scale"/>
+        /// pixels to each; <paramref name="more"/> is true while rows are left.</summary>
+        public Bitmap PageImage(Size size, Rectangle bounds, int scale, ref int row, out bool more)
+        {
+            Bitmap page = new Bitmap(size.Width * scale, size.Height * scale);
+            page.SetResolution(100, 100);
+            using (Graphics g = Graphics.FromImage(page))
+            {
+                g.Clear(Color.White);
+                g.ScaleTransform(scale, scale);
+                more = DrawPage(g, bounds, ref row);
+            }
+            return page;
         }
 
         /// <summary>Prints the sheet on the default printer; returns when the job is spooled.</summary>
@@ -91,15 +108,10 @@ namespace ReportStandIn
             {
                 // Mono's printer Graphics drops text drawn into rectangles and scales text drawn at a
                 // point, so the page is drawn into an image, as LocalReport.Render draws it, and printed.
-                using (Bitmap page = new Bitmap(e.PageBounds.Width * 2, e.PageBounds.Height * 2))
+                bool more;
+                using (Bitmap page = PageImage(e.PageBounds.Size, e.MarginBounds, 2, ref row, out more))
                 {
-                    page.SetResolution(100, 100);
-                    using (Graphics g = Graphics.FromImage(page))
-                    {
-                        g.Clear(Color.White);
-                        g.ScaleTransform(2, 2);
-                        e.HasMorePages = DrawPage(g, e.MarginBounds, ref row);
-                    }
+                    e.HasMorePages = more;
                     e.Graphics.DrawImage(page, e.PageBounds);
                 }
             };

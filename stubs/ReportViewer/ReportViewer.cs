@@ -72,14 +72,8 @@ namespace Microsoft.Reporting.WinForms
             bool more = true;
             while (more)
             {
-                using (Bitmap page = new Bitmap(827, 1169))
+                using (Bitmap page = sheet.PageImage(new Size(827, 1169), new Rectangle(50, 50, 727, 1069), 1, ref row, out more))
                 {
-                    page.SetResolution(100, 100);
-                    using (Graphics g = Graphics.FromImage(page))
-                    {
-                        g.Clear(Color.White);
-                        more = sheet.DrawPage(g, new Rectangle(50, 50, 727, 1069), ref row);
-                    }
                     Stream stream = createStream(ReportEmbeddedResource + "_" + pages, "png", null, "image/png", true);
                     page.Save(stream, ImageFormat.Png);
                 }
