@@ -255,13 +255,21 @@ namespace station.Tests
         {
             Clean();
             Run("T812", "T8B3", "已打单");
+            Run("T812", "T8B6", "已发车");
             frmMain main = Ui.Main();
             try
             {
                 frmCancelStartBus f = OpenCancel(main, "T8B3");
                 var seen = Ui.Modals(() => Ui.Find<Button>(f, "butDetlete").PerformClick());
                 Assert.Equal(new[] { "该车已打单，请先注销结算单！" }, seen);
-                Assert.Equal("已打单", Sql("SELECT rt_Register FROM ts_Report WHERE rt_NoOfRunsID = 'T812'"));
+                Assert.Equal("已打单", Sql("SELECT rt_Register FROM ts_Report WHERE rt_BusID = 'T8B3'"));
+
+                // Undoing another bus of the same run leaves the printed one as it is.
+                Ui.Find<TextBox>(f, "tbBusID").Text = "T8B6";
+                Ui.Find<Button>(f, "butSee").PerformClick();
+                Assert.Empty(Ui.Modals(() => Ui.Find<Button>(f, "butDetlete").PerformClick()));
+                Assert.Equal("未发车", Sql("SELECT rt_Register FROM ts_Report WHERE rt_BusID = 'T8B6'"));
+                Assert.Equal("已打单", Sql("SELECT rt_Register FROM ts_Report WHERE rt_BusID = 'T8B3'"));
             }
             finally { main.Close(); }
         }

@@ -124,11 +124,11 @@ namespace station.CheckTicketManage
                     }
                     else
                     {
-                        // Only the trip and date are matched, not the vehicle, so every report row
-                        // for this trip on that date is set back to 未发车. The date is the grid's
+                        // The row's ID is matched along with the trip and date, so only this report
+                        // row is set back to 未发车. The date is the grid's
                         // 发车日期 cell, passed as text rather than the picker value used by the
                         // query.
-                        MyFunction.GetSqlCommand("UPDATE ts_Report SET rt_Register = '未发车' WHERE (rt_NoOfRunsID = '" + this.dgvReport.CurrentRow.Cells["班次"].Value.ToString().Replace("'", "''") + "') AND (rt_NoOfRunsdate = '" + this.dgvReport.CurrentRow.Cells["发车日期"].Value.ToString().Replace("'", "''") + "')");
+                        MyFunction.GetSqlCommand("UPDATE ts_Report SET rt_Register = '未发车' WHERE (rt_NoOfRunsID = '" + this.dgvReport.CurrentRow.Cells["班次"].Value.ToString().Replace("'", "''") + "') AND (rt_NoOfRunsdate = '" + this.dgvReport.CurrentRow.Cells["发车日期"].Value.ToString().Replace("'", "''") + "') AND (rt_ID = '" + this.dgvReport.CurrentRow.Cells["ID"].Value.ToString().Replace("'", "''") + "')");
                         // This runs as a separate command after the report update, with no
                         // transaction. If it fails, the report already reads 未发车 while the price
                         // detail rows still keep their old pd_IsPass.
