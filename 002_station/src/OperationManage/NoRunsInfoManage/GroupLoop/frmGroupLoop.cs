@@ -388,7 +388,9 @@ namespace station.OperationManage.NoRunsInfoManage.GroupLoop
                     string strSQL="INSERT INTO ts_NoRunsLoop (nrl_NoOfRunsID, nrl_LoopID, nrl_ModelID, nrl_ModelName, nrl_BusID,   nrl_BusCard, nrl_Seating, nrl_AddSeating, nrl_Loads, nrl_StationID, nrl_Station, nrl_Remark) VALUES ('" + SqlEscape(drNoOfRuns["班次编码"].ToString()) + "' ,'" + intBusLoopID + "' ,'" + SqlEscape(drBus["车型编号"].ToString()) + "' ,'" + SqlEscape(drBus["车型名称"].ToString()) + "' ,'" + SqlEscape(drBus["车辆编号"].ToString()) + "' ,'" + SqlEscape(drBus["车牌号"].ToString()) + "' ,'" + SqlEscape(drBus["座位数"].ToString()) + "' ,'" + SqlEscape(drBus["加座"].ToString()) + "' ,'" + SqlEscape(drBus["载重"].ToString()) + "' ,'" + SqlEscape(drBus["所属车站编号"].ToString()) + "' ,'" + SqlEscape(drBus["所属车站"].ToString()) + "' ,'" + SqlEscape(drBus["备注"].ToString()) + "')";
                     MyFunction.GetSqlCommand(strSQL);
                 }
+                drBus.Close();
             }
+            drNoOfRuns.Close();
             MessageBox.Show("生成完毕");
         }
 
