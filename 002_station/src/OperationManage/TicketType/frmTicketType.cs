@@ -71,6 +71,7 @@ namespace station.OperationManage.TicketType
                 }
                 catch (System.Data.SqlClient.SqlException ex)
                 {
+                    MyDataSet.Tables[MyTable].RejectChanges();
                     string strMessage;
                     strMessage = ex.Message;
                     System.Windows.Forms.MessageBox.Show(strMessage, "提示信息！", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Exclamation);
