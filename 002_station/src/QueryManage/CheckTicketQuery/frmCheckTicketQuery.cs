@@ -98,6 +98,7 @@ namespace station.QueryManage.CheckTicketQuery
             {
                 this.combSellPriceType.Items.Add(MySqlDataReader[0].ToString());
             }
+            MySqlDataReader.Close();
             #endregion
         }
 
@@ -333,6 +334,7 @@ namespace station.QueryManage.CheckTicketQuery
                 {
                     follterStation = StationReader[0].ToString();
                 }
+                StationReader.Close();
 
                 // The column aliases must match the grid columns' DataPropertyName and the
                 // report's field names, or those columns stay blank. The LEFT JOIN keeps tickets
