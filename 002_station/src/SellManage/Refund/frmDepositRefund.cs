@@ -85,6 +85,7 @@ namespace station.SellManage.Refund
                 {
                     // Members are checked first, so a number present in ss_MembersInfo never
                     // reaches the ticket lookup.
+                    myReader.Close();
                     myReader = MyFunction.GetSqlDataReader("SELECT *  FROM ss_IndividualTicket WHERE (it_TicketID = '" + SqlText(tbID.Text.Trim()) + "')");
                     if (myReader.Read())
                     {
@@ -105,7 +106,12 @@ namespace station.SellManage.Refund
                             butOK.Focus();
                         }
                     }
+                    else
+                    {
+                        ESC();
+                    }
                 }
+                myReader.Close();
             }
         }
         private void butCancel_Click(object sender, EventArgs e)
@@ -120,6 +126,11 @@ namespace station.SellManage.Refund
             // 15:07:09.045 on 21 June gives "0621030709045".
             string Now = DateTime.Now.ToString("MMddhhmmssfff");
             string cmdText;
+
+            if (tbID.Text.Trim() == "" || (tbType.Text != "会员卡" && tbType.Text != "散客票"))
+            {
+                return;
+            }
 
             cmdText = "INSERT INTO ss_RefundInfo  (ri_RefundTicketID, ri_TicketID, ri_RefundType, ri_TicketType, ri_Money, ri_Poundage, ri_RefundMoney, ri_Datetime, ri_UserID, ri_User, ri_Note)  VALUES     ('"
                               + Now + "', '"
