@@ -96,11 +96,13 @@ namespace station.StatManage.SellReport
         private void tbSellID_Leave(object sender, EventArgs e)
         {
             // Only an exact ID match fills the name; an unknown ID leaves both boxes as they were.
-            SqlDataReader userMessage =MyFunction.GetSqlDataReader("SELECT ui_UserID, ui_UserName FROM ts_UsInfor WHERE (ui_UserID = '" + tbSellID.Text.Trim().Replace("'", "''") + "')");
-            if (userMessage.Read())
+            using (SqlDataReader userMessage =MyFunction.GetSqlDataReader("SELECT ui_UserID, ui_UserName FROM ts_UsInfor WHERE (ui_UserID = '" + tbSellID.Text.Trim().Replace("'", "''") + "')"))
             {
-                tbSellID.Text = userMessage["ui_UserID"].ToString();
-                tbSell.Text = userMessage["ui_UserName"].ToString();
+                if (userMessage.Read())
+                {
+                    tbSellID.Text = userMessage["ui_UserID"].ToString();
+                    tbSell.Text = userMessage["ui_UserName"].ToString();
+                }
             }
         }
 
