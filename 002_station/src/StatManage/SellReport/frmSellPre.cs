@@ -68,6 +68,7 @@ namespace station.StatManage.SellReport
                 // false, so it is not parsed here.
                 ticketAmount = float.Parse(rdTodayMsg[2].ToString()); 
             }
+            rdTodayMsg.Close();
             //退票金额
             string selectAsdMsg = "SELECT     COUNT(rtk_TicketID) AS 张数, isnull(SUM(rtk_ReturnPrice),0) AS 退还金额, isnull(SUM(rtk_SXPrice),0) AS 手续费, isnull(SUM(rtk_SellPrice),0) AS 售票金额  "
                                 + "FROM         ts_ReturnTicket  WHERE     (rtk_ReturnDate = '" + Convert.ToDateTime(dtpBeginDate.Text).ToString("yyyy-MM-dd") + "') AND (rtk_SellDate <> '" + Convert.ToDateTime(dtpBeginDate.Text).ToString("yyyy-MM-dd") + "')";
@@ -78,6 +79,7 @@ namespace station.StatManage.SellReport
                 // 500 sold today, minus a refunded ticket sold earlier for 40, gives 460.
                 ticketAmount = ticketAmount - float.Parse(rdAsd[3].ToString());
             }
+            rdAsd.Close();
             //废票金额
             string selectWffceMsg = "SELECT     COUNT(et_SellPrice) AS 张数, isnull(SUM(et_SellPrice),0) AS 金额  FROM         ts_ErrTicket  WHERE     (et_SellDate <> '"+Convert.ToDateTime(dtpBeginDate.Text).ToString("yyyy-MM-dd") + "') AND (et_ErrDate = '" + Convert.ToDateTime(dtpBeginDate.Text).ToString("yyyy-MM-dd") + "')";
             SqlDataReader rdWffce = MyFunction.GetSqlDataReader(selectWffceMsg);
@@ -87,6 +89,7 @@ namespace station.StatManage.SellReport
                 // negative.
                 ticketAmount = ticketAmount - float.Parse(rdWffce[1].ToString());
             }
+            rdWffce.Close();
 
             //报表查询
             string MySql = "SELECT a.发车日期, SUM(a.预售票张数) AS 预售票张数,  SUM(a.预售票金额) AS 预售票金额, SUM(a.退票张数) AS 退票张数, SUM(a.退还金额) AS 退还金额,  "
