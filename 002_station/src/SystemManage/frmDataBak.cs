@@ -142,6 +142,7 @@ namespace station.SystemManage
                 MyFunction.GetSqlCommand("INSERT INTO ts_DataBak (db_Item, db_Date, db_Grammar, db_TimeCarry) VALUES ('售票', 0, '1', '23:30')");
             }
 
+            m.Close();
             // Same load-or-seed pattern as above, for gate checks.
             m = MyFunction.GetSqlDataReader(" SELECT db_Item AS 项目, db_Date AS 提前天数, db_Grammar AS 语法, db_TimeCarry AS 执行时间 FROM ts_DataBak WHERE db_Item='检票'");
             if (m.Read())
@@ -162,6 +163,7 @@ namespace station.SystemManage
                 MyFunction.GetSqlCommand("INSERT INTO ts_DataBak (db_Item, db_Date, db_Grammar, db_TimeCarry) VALUES ('检票', 0, '1', '23:30')");
             }
 
+            m.Close();
             // Same load-or-seed pattern, for the operation log.
             m = MyFunction.GetSqlDataReader(" SELECT db_Item AS 项目, db_Date AS 提前天数, db_Grammar AS 语法, db_TimeCarry AS 执行时间 FROM ts_DataBak WHERE db_Item='日志'");
             if (m.Read())
@@ -182,6 +184,7 @@ namespace station.SystemManage
                 MyFunction.GetSqlCommand("INSERT INTO ts_DataBak (db_Item, db_Date, db_Grammar, db_TimeCarry) VALUES ('日志', 0, '1', '23:30')");
             }
 
+            m.Close();
             // Same load-or-seed pattern, for ticket templates.
             m = MyFunction.GetSqlDataReader(" SELECT db_Item AS 项目, db_Date AS 提前天数, db_Grammar AS 语法, db_TimeCarry AS 执行时间 FROM ts_DataBak WHERE db_Item='票版'");
             if (m.Read())
@@ -201,6 +204,7 @@ namespace station.SystemManage
             {
                 MyFunction.GetSqlCommand("INSERT INTO ts_DataBak (db_Item, db_Date, db_Grammar, db_TimeCarry) VALUES ('票版', 0, '1', '23:30')");
             }
+            m.Close();
             #endregion
         }
 
@@ -303,6 +307,7 @@ namespace station.SystemManage
                         MessageBox.Show(ex.Message);
                     }
                 }
+                myReader1.Close();
             }
             // This message is shown once both paths have finished.
             MessageBox.Show("成功转存！");
