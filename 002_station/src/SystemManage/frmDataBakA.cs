@@ -82,7 +82,7 @@ namespace station.SystemManage
                                  + "st_BusModelID, st_BusModel, st_SeatID, st_SellID, st_SellName, st_FreeSeats,  "
                                  + "st_SafetyPrice, st_SafetyMoney, st_TicketState, st_IsBalance, st_BalanceDateTime,  "
                                  + "st_AlterTicket "
-                                  + "into #ts_tmp from ts_SellTicket;"
+                                  + "into #ts_tmp from ts_SellTicket WITH (TABLOCKX, HOLDLOCK);"
 
                                 + " TRUNCATE TABLE  ts_SellTicket;"
                              + " INSERT INTO ts_SellTicket SELECT st_TicketID, st_NoOfRunsID, st_LineID, st_NoOfRunsdate, st_BeginStationTime,  st_StopStationTime, st_Distance, st_BeginStationID, st_BeginStation,  st_FromStationID, st_FromStation, st_ReachStationID, st_ReachStation,  st_EndStationID, st_EndStation, st_SellPrice, st_SellPriceType,  st_ColleSellPriceType, st_TotalMan, st_FullPrice, st_HalfPrice, st_StandardPrice,  st_ServiceFee, st_otherFee1, st_otherFee2, st_otherFee3, st_otherFee4,  st_otherFee5, st_otherFee6, st_StationID, st_Station, st_SellDate, st_SellTime,  st_BusModelID, st_BusModel, st_SeatID, st_SellID, st_SellName, st_FreeSeats,  st_SafetyPrice, st_SafetyMoney, st_TicketState, st_IsBalance, st_BalanceDateTime,  st_AlterTicket FROM #ts_tmp WHERE (st_NoOfRunsdate > '" +
