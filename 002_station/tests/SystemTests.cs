@@ -30,7 +30,7 @@ namespace station.Tests
             {
                 if (d is T)
                 {
-                    d.BeginInvoke((Action)(() => { work((T)d); d.Close(); }));
+                    d.BeginInvoke((Action)(() => { try { work((T)d); } finally { d.Close(); } }));
                     return true;
                 }
                 Button ok = d.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
@@ -181,13 +181,14 @@ namespace station.Tests
             {
                 Ui.Field<TextBox>(f, "verNo").Text = "9999";
                 Ui.Field<TextBox>(f, "softName").Text = "T13.bin";
+                Ui.Field<Button>(f, "usButton1").PerformClick();
                 Ui.Field<Button>(f, "choseFile").PerformClick();
                 Ui.Field<Button>(f, "usButton1").PerformClick();
                 file = Path.Combine(dir, "down.bin");
                 Ui.Field<Button>(f, "usButton2").PerformClick();
             }, () => file);
 
-            Assert.Equal(new[] { "版 本 上 传", "Open", "文件上传成功", "Save As" }, seen);
+            Assert.Equal(new[] { "版 本 上 传", "请先选择文件", "Open", "文件上传成功", "Save As" }, seen);
             Assert.Equal(9999.0, Convert.ToDouble(Sql("SELECT vi_Version FROM ts_VersionInfo WHERE vi_Name = @p0", "T13.bin")));
             Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(dir, "down.bin")));
             Directory.Delete(dir, true);

@@ -29,6 +29,11 @@ namespace station.SystemManage
  
         private void usButton1_Click(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(fileSource.Text))
+            {
+                MessageBox.Show("请先选择文件");
+                return;
+            }
             //获取要上传的文件创建文件流
             FileStream fs = new FileStream(fileSource.Text,FileMode.Open,FileAccess.Read);
             BinaryReader reader =new BinaryReader(fs);
