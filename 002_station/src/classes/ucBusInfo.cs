@@ -140,6 +140,7 @@ namespace station.classes
                     pu_Rate14 = float.Parse(myReader1["br_Rate14"].ToString());
                     pu_Rate15 = float.Parse(myReader1["br_Rate15"].ToString());
                 }
+                myReader1.Close();
 
                 #endregion
 
@@ -184,6 +185,7 @@ namespace station.classes
                     tbBusID.Text = myReader["bc_BusID"].ToString();
 
                 }
+                myReader.Close();
                 // The plate match uses a leading wildcard, so typing the last characters of a
                 // plate is enough. When several vehicles match, only the first row read is taken.
                 string sql = "SELECT bi_BusID AS 车辆编号, bi_BusNumber AS 车牌号,bi_BusUnit AS 公司, bi_SeatS AS 准载, bi_AddSeatS AS 核载,bi_Tonnage AS 载重,bi_BusTypeID AS 车型ID, bi_BusType AS 车型,"
@@ -210,6 +212,7 @@ namespace station.classes
                     if (myOutClicked != null)
                         myOutClicked(sender, new EventArgs());
                 }
+                myReader1.Close();
             }
         }
 
