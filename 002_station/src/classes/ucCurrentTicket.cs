@@ -110,14 +110,17 @@ namespace station.classes
                 " WHERE (tp_InceptUserID = '" + SqlText(InceptUserID) + "') AND (tp_UseState = '当前') AND (tp_Type = '" + SqlText(tp_Type) + "')");
                     strCurrentTicket = "票号已用完";
                 }
+                myReader.Close();
             }
             else
             {
+                myReader.Close();
                 sql = "SELECT tp_CurrentTicket, tp_EndTicket FROM ts_TicketProvide" +
                 " WHERE (tp_InceptUserID = '" + SqlText(InceptUserID) + "') AND (tp_UseState = '未用') AND (tp_Type = '" + SqlText(tp_Type) + "')";
                 myReader = pf.GetSqlDataReader(sql);
                 if (myReader.Read())
                 {
+                    myReader.Close();
                     // When unused stock exists, the clerk switches batches in a dialog and the
                     // lookup then runs again. The text box is set directly, and the method still
                     // returns the last stored strCurrentTicket.
@@ -131,6 +134,7 @@ namespace station.classes
                 }
                 else
                 {
+                    myReader.Close();
                     MessageBox.Show("无分配票号，请财务人员进行“票据管理-票据入库-票据发放”。", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     strCurrentTicket = "票号已用完";
                 }
