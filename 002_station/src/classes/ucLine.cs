@@ -158,6 +158,7 @@ namespace station.classes
                     if (myOutClicked != null)
                         myOutClicked(sender, new EventArgs());
                 }
+                myReader.Close();
             }
 
 
