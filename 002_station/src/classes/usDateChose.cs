@@ -28,11 +28,12 @@ namespace station.classes
             // time of day from DateTime.Now is dropped.
             fromDate = beginDate.Value.ToString("yyyy - MM - dd");
             toDate = endDate.Value.ToString("yyyy - MM - dd");
+            beginDate.ValueChanged += (s, e) => fromDate = beginDate.Value.ToString("yyyy - MM - dd");
+            endDate.ValueChanged += (s, e) => toDate = endDate.Value.ToString("yyyy - MM - dd");
         }
         /// <summary>
-        /// These hold the picker values as text, set only in the constructor and the quick-button
-        /// handlers. Reading them after the user edits a picker returns the text from the last of
-        /// those calls.
+        /// These hold the picker values as text, set in the constructor and updated whenever a
+        /// picker value changes, whether by a quick button or by the user editing a picker.
         /// </summary>
         public string fromDate;
         public string toDate;
