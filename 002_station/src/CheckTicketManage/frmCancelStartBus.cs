@@ -214,6 +214,7 @@ namespace station.CheckTicketManage
                 {
                     str = MyReader[0].ToString();
                 }
+                MyReader.Close();
                 frm.Text = "班次:" + this.dgvReport.CurrentRow.Cells["班次"].Value.ToString() + ",发车日期:" + Convert.ToDateTime(this.dtpNoOfRunsdate.Text).ToString("yyyy-MM-dd") + "的座位状态";
                 frm.strNoOfRunsID = this.dgvReport.CurrentRow.Cells["班次"].Value.ToString();
                 frm.strNoOfRunsdate = Convert.ToDateTime(this.dtpNoOfRunsdate.Text).ToString("yyyy-MM-dd");
