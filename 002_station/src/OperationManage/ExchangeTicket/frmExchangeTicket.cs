@@ -65,6 +65,7 @@ namespace station.OperationManage.ExchangeTicket
             }
             catch (SqlException ex)
             {
+                MyDataSet.Tables[MyTable].RejectChanges();
 
                 MessageBox.Show(ex.Message, "提示信息！", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
 

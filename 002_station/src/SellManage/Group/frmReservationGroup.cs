@@ -50,6 +50,7 @@ namespace station.SellManage.Group
                 }
                 catch (System.Data.SqlClient.SqlException Exc)
                 {
+                    MyDataSet.Tables[MyTable].RejectChanges();
                     MessageBox.Show(Exc.Message, "提示信息！", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 }
             }
