@@ -143,6 +143,7 @@ namespace station.CharterManage
                 this.tbAgencyFeesCount.Text = rs["客运代理费"].ToString();
                 this.tbSettlementCount.Text = rs["结算金额"].ToString();
             }
+            rs.Close();
         }
         
         private void 删除ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -208,6 +209,8 @@ namespace station.CharterManage
                     if (rs1.Read())
                     {
                         MessageBox.Show("此结算单：" + rs1["crt_ID"].ToString()+ "，正在被" + rs1["crt_SettlementUser"].ToString() + "正在结算当中！");
+                        rs1.Close();
+                        rs.Close();
                         // When a conflict is found, this stops at once. Rows collected earlier
                         // in this pass stay in the temp list and are shown, later rows are skipped.
                         // The bus-unit search below shows the message and carries on instead.
@@ -216,6 +219,7 @@ namespace station.CharterManage
                     }
                     else
                     {
+                        rs1.Close();
                         string txtID = ToSqlText(rs["cr_ID"].ToString());
                         string txtBusID = ToSqlText(rs["cr_BusID"].ToString());
                         string txtBusCard = ToSqlText(rs["cr_BusCard"].ToString());
@@ -251,6 +255,7 @@ namespace station.CharterManage
                         this.MyFunction.GetSqlCommand("INSERT INTO ts_CharterTemp  (crt_ID, crt_BusID, crt_BusCard, crt_ModelID, crt_ModelName, crt_BusUnit, crt_Seats,   crt_BeginDate, crt_EndDate, crt_Days, crt_LineID, crt_Line, crt_Money,   crt_ServiceFee, crt_Ratio, crt_AgencyFees, crt_Settlement, crt_UserID, crt_User,   crt_DateTime, crt_SettlementUserID, crt_SettlementUser, crt_SettlementDateTime,   crt_Note)  VALUES ('" + txtID + "', '" + txtBusID + "', '" + txtBusCard + "', '" + txtModelID + "', '" + txtModelName + "', '" + txtBusUnit + "', '" + txtSeats + "',   '" + txtBeginDate + "', '" + txtEndDate + "', '" + txtDays + "', '" + txtLineID + "', '" + txtLine + "', ISNULL(" + txtMoney + ",0), ISNULL(" + txtServiceFee + ",0),   ISNULL(" + txtRatio + ",0), ISNULL(" + txtAgencyFees + ",0), ISNULL(" + txtSettlement + ",0), '" + txtUserID + "', '" + txtUser + "', '" + txtDateTime + "',   '" + txtSettlementUserID + "', '" + txtSettlementUser + "', '" + txtSettlementDateTime + "', '" + txtNote + "')");
                     }
                 }
+                rs.Close();
 
                 this.view();               
             }
@@ -275,9 +280,11 @@ namespace station.CharterManage
                     if (rs1.Read())
                     {
                         MessageBox.Show("此结算单：" + rs1["crt_ID"].ToString() + "，正在被" + rs1["crt_SettlementUser"].ToString() + "正在结算当中！");
+                        rs1.Close();
                     }
                     else
                     {
+                        rs1.Close();
                         string txtID = ToSqlText(rs["cr_ID"].ToString());
                         string txtBusID = ToSqlText(rs["cr_BusID"].ToString());
                         string txtBusCard = ToSqlText(rs["cr_BusCard"].ToString());
@@ -306,6 +313,7 @@ namespace station.CharterManage
                         this.MyFunction.GetSqlCommand("INSERT INTO ts_CharterTemp  (crt_ID, crt_BusID, crt_BusCard, crt_ModelID, crt_ModelName, crt_BusUnit, crt_Seats,   crt_BeginDate, crt_EndDate, crt_Days, crt_LineID, crt_Line, crt_Money,   crt_ServiceFee, crt_Ratio, crt_AgencyFees, crt_Settlement, crt_UserID, crt_User,   crt_DateTime, crt_SettlementUserID, crt_SettlementUser, crt_SettlementDateTime,   crt_Note)  VALUES ('" + txtID + "', '" + txtBusID + "', '" + txtBusCard + "', '" + txtModelID + "', '" + txtModelName + "', '" + txtBusUnit + "', '" + txtSeats + "',   '" + txtBeginDate + "', '" + txtEndDate + "', '" + txtDays + "', '" + txtLineID + "', '" + txtLine + "', ISNULL(" + txtMoney + ",0), ISNULL(" + txtServiceFee + ",0),   ISNULL(" + txtRatio + ",0), ISNULL(" + txtAgencyFees + ",0), ISNULL(" + txtSettlement + ",0), '" + txtUserID + "', '" + txtUser + "', '" + txtDateTime + "',   '" + txtSettlementUserID + "', '" + txtSettlementUser + "', '" + txtSettlementDateTime + "', '" + txtNote + "')");
                     }
                 }
+                rs.Close();
 
                 this.view();  
             }
@@ -337,6 +345,7 @@ namespace station.CharterManage
 
                 this.MyFunction.GetSqlCommand("DELETE FROM ts_CharterTemp WHERE (crt_ID = '" + ToSqlText(rs["crt_ID"].ToString()) + "')");
             }
+            rs.Close();
 
             //打印操作
             Dictionary<string, string> strPrint = new Dictionary<string, string>();

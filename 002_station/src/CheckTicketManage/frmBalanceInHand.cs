@@ -237,9 +237,11 @@ namespace station.CheckTicketManage
                 strModelID = sqlDataReader1["车型ID"].ToString();
                 busModel = sqlDataReader1["车型"].ToString();
                 qS_NoOfRunsID = sqlDataReader1["车辆座位数"].ToString();
+                sqlDataReader1.Close();
             }
             else
             {
+                sqlDataReader1.Close();
                 int num = (int)MessageBox.Show("车辆信息中无此车辆编号！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
@@ -282,6 +284,7 @@ namespace station.CheckTicketManage
                 BA_Rate13 = float.Parse(sqlDataReader2["br_Rate14"].ToString());
                 BA_Rate14 = float.Parse(sqlDataReader2["br_Rate15"].ToString());
             }
+            sqlDataReader2.Close();
             string busDriverSID1 = this.dgvReport.CurrentRow.Cells["驾驶员"].Value.ToString();
             string busDriverXID1 = this.dgvReport.CurrentRow.Cells["驾驶员1"].Value.ToString();
             string busDriverZID1 = this.dgvReport.CurrentRow.Cells["驾驶员2"].Value.ToString();
@@ -295,6 +298,7 @@ namespace station.CheckTicketManage
                 num2 = float.Parse(sqlDataReader3["托运数量"].ToString());
                 num3 = float.Parse(sqlDataReader3["托运金额"].ToString());
             }
+            sqlDataReader3.Close();
             beginStationTime = this.dgvReport.CurrentRow.Cells["始发"].Value.ToString();
             stopStationTime = this.dgvReport.CurrentRow.Cells["发车时间"].Value.ToString();
             beginStationID = this.dgvReport.CurrentRow.Cells["起始站ID"].Value.ToString();
@@ -330,10 +334,12 @@ namespace station.CheckTicketManage
             sqlDataReader1 = this.MyFunction.GetSqlDataReader(strCon1);
             if (sqlDataReader1.Read())
             {
+                sqlDataReader1.Close();
                 int num = (int)MessageBox.Show("结算单记录中已有该结算单号！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else
             {
+                sqlDataReader1.Close();
                 // The stored slip number is advanced before the batch runs and outside its
                 // transaction, so a failed batch still leaves the number used up.
                 if (PublicFunction.s0073 != "0")

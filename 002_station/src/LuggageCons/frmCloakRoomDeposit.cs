@@ -125,6 +125,7 @@ namespace station.LuggageCons
                 {
                     num = Convert.ToInt32(sqlDataReader[0].ToString());
                 }
+                sqlDataReader.Close();
                 if (num > 0)
                 {
                     MessageBox.Show("该保管牌号还在存放中！");

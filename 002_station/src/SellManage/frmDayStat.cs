@@ -38,6 +38,7 @@ namespace station.SellManage
             {
                 ID = myReader[0].ToString();
             }
+            myReader.Close();
             // Column 0 must stay the seller ID and column 1 the name, because viewcr reads
             // Cells[0] and Cells[1].
             string strSql = "SELECT ui_UserID AS 售票员ID, ui_UserName AS 售票员 FROM ts_UsInfor WHERE (LEFT(ui_UserType, 3) like '售票%') AND (ui_UserSationID = '" + SqlText(ID) + "')";
@@ -154,6 +155,7 @@ namespace station.SellManage
                 station.classes.printCP viewbuy = new station.classes.printCP();
                 viewbuy.viewSelf(sn, reportViewer1, myTable);
             }
+            myReader.Close();
         }
         private void dgvUsInfor_CellClick(object sender, DataGridViewCellEventArgs e)
         {

@@ -82,9 +82,11 @@ namespace station.SellManage
                 if (long.Parse(PublicFunction.strCurrentTicket) > 0)
                 {
                     PublicFunction.strCurrentTicket = MysqlDataReader["tp_CurrentTicket"].ToString();
+                    MysqlDataReader.Close();
                 }
                 else
                 {
+                    MysqlDataReader.Close();
                     MessageBox.Show("当前票据已经使用完，请重新换票据！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     MyFunction.GetSqlCommand("UPDATE ts_TicketProvide SET tp_UseState = '已用'  WHERE (tp_InceptUserID = '" + SqlText(InceptUserID) + "') AND (tp_UseState = '当前') AND (tp_Type = '" + SqlText(tp_Type) + "')");
                     PublicFunction.strCurrentTicket = "0";
@@ -92,11 +94,13 @@ namespace station.SellManage
             }
             else
             {
+                MysqlDataReader.Close();
                 strSql = "SELECT tp_CurrentTicket, tp_EndTicket FROM ts_TicketProvide WHERE (tp_InceptUserID = '" + SqlText(InceptUserID) + "') AND (tp_UseState = '未用') AND (tp_Type = '" + SqlText(tp_Type) + "')"; ;
                 MysqlDataReader = MyFunction.GetSqlDataReader(strSql);
 
                 if (MysqlDataReader.Read())
                 {
+                    MysqlDataReader.Close();
                     if (this.MdiChildren.Length > 0) this.MdiChildren[0].Close();
                     frmInsteadTicket vfrmInsteadTicket = new frmInsteadTicket();
                     vfrmInsteadTicket.tp_Type = "客票";
@@ -105,6 +109,7 @@ namespace station.SellManage
                 }
                 else
                 {
+                    MysqlDataReader.Close();
                     MessageBox.Show("无分配票号，请财务人员进行“票据管理-票据入库-票据发放”。", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     Close();
                 }
@@ -168,6 +173,7 @@ namespace station.SellManage
                 {
                     ReturnRate = float.Parse(MysqlDataReader[0].ToString());
                 }
+                MysqlDataReader.Close();
                 tbReturnRate.Text = ReturnRate.ToString();
 
                 if (PublicFunction.s0055 == "1")
@@ -243,6 +249,7 @@ namespace station.SellManage
                     {
                         FoundFlag1 = Convert.ToInt32(MysqlDataReader1[0].ToString());
                     }
+                    MysqlDataReader1.Close();
                     if (FoundFlag1 > 0)
                     {
                         MessageBox.Show("该票已检，不能退票！");
@@ -286,6 +293,7 @@ namespace station.SellManage
                         st_otherFee6 = MysqlDataReader2["st_otherFee6"].ToString();
                         st_TotalMan = MysqlDataReader2["st_TotalMan"].ToString();
                     }
+                    MysqlDataReader2.Close();
                     if (str2 == null)
                     {
                         MessageBox.Show("此票号不存在！");
@@ -298,11 +306,13 @@ namespace station.SellManage
                         SqlDataReader MysqlDataReader3 = MyFunction.GetSqlDataReader(strSql3);
                         if (MysqlDataReader3.Read())
                         {
+                            MysqlDataReader3.Close();
                             MessageBox.Show("此票已退！");
                             return;
                         }
                         else
                         {
+                            MysqlDataReader3.Close();
                             MyFunction.GetSqlCommand("EXEC sp_UpSeatState '" + SqlText(tbNoOfRunsdate.Text.Trim()) + "','" + SqlText(tbNoOfRunsID.Text.Trim()) + "'");
                             MessageBox.Show("该班次座位状态有误，已校验，请重新再进行退票操作！");
                             tbTicketID.Focus();
@@ -316,11 +326,13 @@ namespace station.SellManage
                         SqlDataReader MysqlDataReader3 = MyFunction.GetSqlDataReader(strSql3);
                         if (MysqlDataReader3.Read())
                         {
+                            MysqlDataReader3.Close();
                             MessageBox.Show("此票已废！");
                             return;
                         }
                         else
                         {
+                            MysqlDataReader3.Close();
                             MyFunction.GetSqlCommand("EXEC sp_UpSeatState '" + SqlText(tbNoOfRunsdate.Text.Trim()) + "','" + SqlText(tbNoOfRunsID.Text.Trim()) + "'");
                             MessageBox.Show("该班次座位状态有误，已校验，请重新再进行退票操作！");
                             tbTicketID.Focus();
@@ -338,6 +350,7 @@ namespace station.SellManage
                             MyFunction.GetSqlCommand("UPDATE ts_TicketModel SET tml_LeaveSeats = tml_LeaveSeats + 1, tml_FreeSeats = tml_FreeSeats + " + tbFreeSeats.Text.Trim() + " WHERE (tml_NoOfRunsID = '" + SqlText(rtk_NoOfRunsID) + "') AND (tml_NoOfRunsdate = '" + SqlText(rtk_NoOfRunsdate) + "')");
                             MyFunction.UpdateTicket(rtk_NoOfRunsID, rtk_NoOfRunsdate, Convert.ToInt32(MysqlDataReader4[0].ToString()), "0");
                         }
+                        MysqlDataReader4.Close();
                     }
                     else
                     {
@@ -437,9 +450,11 @@ namespace station.SellManage
             SqlDataReader MysqlDataReader1 = MyFunction.GetSqlDataReader(strSql1);
             if (MysqlDataReader1.Read())
             {
+                MysqlDataReader1.Close();
                 MessageBox.Show("此票已检，请先退检！");
                 return;
             }
+            MysqlDataReader1.Close();
 
             String strSql = "SELECT st_TicketID, st_NoOfRunsID, st_NoOfRunsdate, st_BeginStationTime, st_StopStationTime, st_BeginStationID, st_BeginStation, st_FromStationID, st_FromStation, st_ReachStationID, st_ReachStation, st_EndStationID, st_EndStation, st_SellPrice, st_SellPriceType, st_StationID, st_Station, st_SellDate, st_SellTime, st_BusModelID, st_BusModel, st_SeatID, st_FreeSeats, st_SafetyPrice, st_SafetyNo, st_SellPrice, st_TicketState, st_ColleSellPriceType, st_ServiceFee, st_otherFee1, st_otherFee2, st_otherFee3, st_otherFee4, st_otherFee5, st_otherFee6, st_TotalMan  FROM ts_SellTicket WHERE (st_TicketID='" + SqlText(tbTicketID.Text) + "')";
             string str = null;
@@ -478,6 +493,7 @@ namespace station.SellManage
                 st_otherFee6 = MysqlDataReader["st_otherFee6"].ToString();
                 st_TotalMan = MysqlDataReader["st_TotalMan"].ToString();
             }
+            MysqlDataReader.Close();
             if (str == null)
             {
                 MessageBox.Show("此票号不存在！");
@@ -490,11 +506,13 @@ namespace station.SellManage
                 SqlDataReader MysqlDataReader2 = MyFunction.GetSqlDataReader(strSql2);
                 if (MysqlDataReader2.Read())
                 {
+                    MysqlDataReader2.Close();
                     MessageBox.Show("此票已退！");
                     return;
                 }
                 else
                 {
+                    MysqlDataReader2.Close();
                     MyFunction.GetSqlCommand("EXEC sp_UpSeatState '" + SqlText(rtk_NoOfRunsdate) + "','" + SqlText(rtk_NoOfRunsID) + "'");
                     MessageBox.Show("该班次座位状态有误，已校验，请重新再进行退票操作！");
                     tbTicketID.Focus();
@@ -507,11 +525,13 @@ namespace station.SellManage
                 SqlDataReader MysqlDataReader3 = MyFunction.GetSqlDataReader(strSql3);
                 if (MysqlDataReader3.Read())
                 {
+                    MysqlDataReader3.Close();
                     MessageBox.Show("此票已废！");
                     return;
                 }
                 else
                 {
+                    MysqlDataReader3.Close();
                     MyFunction.GetSqlCommand("EXEC sp_UpSeatState '" + SqlText(rtk_NoOfRunsdate) + "','" + SqlText(rtk_NoOfRunsID) + "'");
                     MessageBox.Show("该班次座位状态有误，已校验，请重新再进行退票操作！");
                     tbTicketID.Focus();
@@ -560,6 +580,7 @@ namespace station.SellManage
                     FoundFlag = int.Parse(MysqlDataReader4[0].ToString());
                     tbiMinutes.Text = MysqlDataReader4[0].ToString();
                 }
+                MysqlDataReader4.Close();
 
                 String strSql5 = "SELECT rte_ReturnType, rte_ReturnRate, rte_ReturnTimeBegin, rte_ReturnTimeEnd FROM ts_ReturnType";
                 SqlDataReader MysqlDataReader5 = MyFunction.GetSqlDataReader(strSql5);
@@ -572,10 +593,12 @@ namespace station.SellManage
                     if (FoundFlag >= Int1 & FoundFlag <= Int2)
                     {
                         combReturnType.Text = MysqlDataReader5["rte_ReturnType"].ToString();
+                        MysqlDataReader5.Close();
                         combReturnType.Focus();
                         return;
                     }
                 }
+                MysqlDataReader5.Close();
 
                 if (strFoundFlag == "没有")
                 {
