@@ -11,7 +11,7 @@ using static station.Tests.Db;
 
 namespace station.Tests
 {
-    /// <summary>Issue 7: 包车管理 > 包车 and 包车结算.</summary>
+    /// <summary>包车管理 > 包车 and 包车结算.</summary>
     public class CharterTests
     {
         const string Bus = "T7BUS";

@@ -6,7 +6,7 @@ using static station.Tests.Db;
 
 namespace station.Tests
 {
-    /// <summary>Issue 3: the program's T-SQL through PublicFunction on the database (the stored
+    /// <summary>The program's T-SQL through PublicFunction on the database (the stored
     /// procedures are driven by the refund and rebooking jobs).</summary>
     public class DatabaseTests
     {

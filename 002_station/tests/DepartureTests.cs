@@ -13,7 +13,7 @@ using static station.Tests.Db;
 
 namespace station.Tests
 {
-    /// <summary>Issue 8: 路单管理 > 开结算单, 检票管理 > 取消发车 and 改签换乘.</summary>
+    /// <summary>路单管理 > 开结算单, 检票管理 > 取消发车 and 改签换乘.</summary>
     public class DepartureTests
     {
         static readonly string Today = DateTime.Today.ToString("yyyy-MM-dd");

@@ -15,7 +15,7 @@ using static station.Tests.Db;
 
 namespace station.Tests
 {
-    /// <summary>Issue 9: 检票查询, 废票查询, 网售订单查询.</summary>
+    /// <summary>检票查询, 废票查询, 网售订单查询.</summary>
     public class QueryTests
     {
         static readonly string Today = DateTime.Now.ToString("yyyy-MM-dd");

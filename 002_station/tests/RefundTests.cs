@@ -13,7 +13,7 @@ using static station.Tests.Db;
 namespace station.Tests
 {
     /// <summary>
-    /// Issue 10: 退票 (frmReturnTicket with the ticket-stock dialog frmInsteadTicket) and 营收缴款 (frmDayStat),
+    /// 退票 (frmReturnTicket with the ticket-stock dialog frmInsteadTicket) and 营收缴款 (frmDayStat),
     /// on tickets, runs and stock the tests write (ids starting with T10).
     /// </summary>
     public class RefundTests

@@ -15,7 +15,7 @@ using static station.Tests.Db;
 
 namespace station.Tests
 {
-    /// <summary>Issue 11: 站务费分段设置, 售票窗口限制 and 行包寄存, opened from frmMain's menu.</summary>
+    /// <summary>站务费分段设置, 售票窗口限制 and 行包寄存, opened from frmMain's menu.</summary>
     public class SettingsTests
     {
         static List<string> Column(DataGridView grid, string column)

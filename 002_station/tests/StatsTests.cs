@@ -13,7 +13,7 @@ using static station.Tests.Db;
 
 namespace station.Tests
 {
-    /// <summary>Issue 12: 结算单统计(车属单位), 售票员预售统计, 预售统计, 售票员班次单日统计表.</summary>
+    /// <summary>结算单统计(车属单位), 售票员预售统计, 预售统计, 售票员班次单日统计表.</summary>
     public class StatsTests
     {
         // The table the form handed to its viewer as "DataSet1".

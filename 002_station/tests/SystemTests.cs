@@ -11,7 +11,7 @@ using static station.Tests.Db;
 
 namespace station.Tests
 {
-    /// <summary>Issue 13: 转换存储数据库 (frmDataBak) and 文件更新 (frmUpload), opened from frmMain's menu.</summary>
+    /// <summary>转换存储数据库 (frmDataBak) and 文件更新 (frmUpload), opened from frmMain's menu.</summary>
     public class SystemTests
     {
         static int Count(string sql, params object[] values)
