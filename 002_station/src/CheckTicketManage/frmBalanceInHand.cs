@@ -152,16 +152,16 @@ namespace station.CheckTicketManage
             // When numbered stock is in use and the remaining count is below 1, no slip is issued.
             if (PublicFunction.s0073 != "0" && long.Parse(this.labLeaveTicket.Text) < 1L)
             {
-                int num1 = (int)MessageBox.Show("票据已经用完！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show("票据已经用完！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else
             {
                 string strStation = this.combStation.Text;
-                string text1 = this.dgvReport.CurrentRow.Cells["车辆编号"].Value.ToString();
-                string text2 = this.dgvReport.CurrentRow.Cells["班次"].Value.ToString();
-                string text3 = Convert.ToDateTime(this.dtpNoOfRunsdate.Text).ToString("yyyy-MM-dd");
-                string text4 = this.dgvReport.CurrentRow.Cells["临补人数"].Value.ToString();
-                this.printBalance(strStation, text1, text2, text3, text4);
+                string busID = this.dgvReport.CurrentRow.Cells["车辆编号"].Value.ToString();
+                string noOfRunsID = this.dgvReport.CurrentRow.Cells["班次"].Value.ToString();
+                string noOfRunsdate = Convert.ToDateTime(this.dtpNoOfRunsdate.Text).ToString("yyyy-MM-dd");
+                string supplementary = this.dgvReport.CurrentRow.Cells["临补人数"].Value.ToString();
+                this.printBalance(strStation, busID, noOfRunsID, noOfRunsdate, supplementary);
                 // Reloading drops the run just slipped, as its tickets now carry a slip number.
                 this.view();
             }
@@ -184,14 +184,11 @@ namespace station.CheckTicketManage
             {
                 balanceNO = this.labCurrentTicket.Text;
             }
-            string strBusID1 = strBusID;
-            string text1 = this.dgvReport.CurrentRow.Cells["车牌号"].Value.ToString();
+            string busNumber = this.dgvReport.CurrentRow.Cells["车牌号"].Value.ToString();
             string busUnit = "";
             string strModelID = "";
             string busModel = "";
-            string text2 = NoOfRunsID;
             string lineID = "";
-            string strNoOfRunsdate = NoOfRunsdate;
             string beginStationTime = "";
             string stopStationTime = "";
             string beginStationID = "";
@@ -218,34 +215,33 @@ namespace station.CheckTicketManage
             string userSation = PublicFunction.UserSation;
             string userNo = PublicFunction.UserNo;
             string userName = PublicFunction.UserName;
-            string str1 = DateTime.Now.ToString("yyyy-MM-dd");
-            string str2 = DateTime.Now.ToString("HH:mm");
+            string slipDate = DateTime.Now.ToString("yyyy-MM-dd");
+            string slipTime = DateTime.Now.ToString("HH:mm");
             string bHSTATE = "已打印";
             string bHTYPE = "电脑结算单";
-            string qS_NoOfRunsID = "";
+            string busSeats = "";
             // Read from the grid row before the bus lookup, so CurrentRow must still be the run
             // chosen by the caller.
-            string str3 = this.dgvReport.CurrentRow.Cells["免票儿童"].Value.ToString();
+            string freeSeats = this.dgvReport.CurrentRow.Cells["免票儿童"].Value.ToString();
             string strCon1 = "SELECT bi_BusNumber AS 车牌号, bi_BusUnit AS 车属单位, bi_BusType AS 车型,  bi_BusTypeID AS 车型ID, bi_SeatS AS 车辆座位数 FROM ts_BusInfo WHERE (bi_BusID = '" + strBusID.Replace("'", "''") + "')";
             SqlDataReader sqlDataReader1 = this.MyFunction.GetSqlDataReader(strCon1);
             // A bus with no ts_BusInfo row stops the slip before any number is spent or anything
             // is written.
             if (sqlDataReader1.Read())
             {
-                text1 = sqlDataReader1["车牌号"].ToString();
+                busNumber = sqlDataReader1["车牌号"].ToString();
                 busUnit = sqlDataReader1["车属单位"].ToString();
                 strModelID = sqlDataReader1["车型ID"].ToString();
                 busModel = sqlDataReader1["车型"].ToString();
-                qS_NoOfRunsID = sqlDataReader1["车辆座位数"].ToString();
+                busSeats = sqlDataReader1["车辆座位数"].ToString();
                 sqlDataReader1.Close();
             }
             else
             {
                 sqlDataReader1.Close();
-                int num = (int)MessageBox.Show("车辆信息中无此车辆编号！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show("车辆信息中无此车辆编号！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            float num1 = 0.0f;
             float BA_Rate1 = 0.0f;
             float BA_Rate2 = 0.0f;
             float BA_Rate3 = 0.0f;
@@ -260,6 +256,7 @@ namespace station.CheckTicketManage
             float BA_Rate12 = 0.0f;
             float BA_Rate13 = 0.0f;
             float BA_Rate14 = 0.0f;
+            float BA_Rate15 = 0.0f;
             string strCon2 = "SELECT br_Rate1, br_Rate2, br_Rate3, br_Rate4, br_Rate5, br_Rate6, br_Rate7, " +
                 " br_Rate8, br_Rate9, br_Rate10, br_Rate11, br_Rate12, br_Rate13, br_Rate14," +
                 " br_Rate15 FROM ts_BusRate WHERE (br_BusID = '" + strBusID.Replace("'", "''") + "')";
@@ -268,35 +265,35 @@ namespace station.CheckTicketManage
             // rate makes float.Parse throw.
             if (sqlDataReader2.Read())
             {
-                num1 = float.Parse(sqlDataReader2["br_Rate1"].ToString());
-                BA_Rate1 = float.Parse(sqlDataReader2["br_Rate2"].ToString());
-                BA_Rate2 = float.Parse(sqlDataReader2["br_Rate3"].ToString());
-                BA_Rate3 = float.Parse(sqlDataReader2["br_Rate4"].ToString());
-                BA_Rate4 = float.Parse(sqlDataReader2["br_Rate5"].ToString());
-                BA_Rate5 = float.Parse(sqlDataReader2["br_Rate6"].ToString());
-                BA_Rate6 = float.Parse(sqlDataReader2["br_Rate7"].ToString());
-                BA_Rate7 = float.Parse(sqlDataReader2["br_Rate8"].ToString());
-                BA_Rate8 = float.Parse(sqlDataReader2["br_Rate9"].ToString());
-                BA_Rate9 = float.Parse(sqlDataReader2["br_Rate10"].ToString());
-                BA_Rate10 = float.Parse(sqlDataReader2["br_Rate11"].ToString());
-                BA_Rate11 = float.Parse(sqlDataReader2["br_Rate12"].ToString());
-                BA_Rate12 = float.Parse(sqlDataReader2["br_Rate13"].ToString());
-                BA_Rate13 = float.Parse(sqlDataReader2["br_Rate14"].ToString());
-                BA_Rate14 = float.Parse(sqlDataReader2["br_Rate15"].ToString());
+                BA_Rate1 = float.Parse(sqlDataReader2["br_Rate1"].ToString());
+                BA_Rate2 = float.Parse(sqlDataReader2["br_Rate2"].ToString());
+                BA_Rate3 = float.Parse(sqlDataReader2["br_Rate3"].ToString());
+                BA_Rate4 = float.Parse(sqlDataReader2["br_Rate4"].ToString());
+                BA_Rate5 = float.Parse(sqlDataReader2["br_Rate5"].ToString());
+                BA_Rate6 = float.Parse(sqlDataReader2["br_Rate6"].ToString());
+                BA_Rate7 = float.Parse(sqlDataReader2["br_Rate7"].ToString());
+                BA_Rate8 = float.Parse(sqlDataReader2["br_Rate8"].ToString());
+                BA_Rate9 = float.Parse(sqlDataReader2["br_Rate9"].ToString());
+                BA_Rate10 = float.Parse(sqlDataReader2["br_Rate10"].ToString());
+                BA_Rate11 = float.Parse(sqlDataReader2["br_Rate11"].ToString());
+                BA_Rate12 = float.Parse(sqlDataReader2["br_Rate12"].ToString());
+                BA_Rate13 = float.Parse(sqlDataReader2["br_Rate13"].ToString());
+                BA_Rate14 = float.Parse(sqlDataReader2["br_Rate14"].ToString());
+                BA_Rate15 = float.Parse(sqlDataReader2["br_Rate15"].ToString());
             }
             sqlDataReader2.Close();
             string busDriverSID1 = this.dgvReport.CurrentRow.Cells["驾驶员"].Value.ToString();
             string busDriverXID1 = this.dgvReport.CurrentRow.Cells["驾驶员1"].Value.ToString();
             string busDriverZID1 = this.dgvReport.CurrentRow.Cells["驾驶员2"].Value.ToString();
             string fW_RunsQYID = "";
-            float num2 = 0.0f;
-            float num3 = 0.0f;
-            string strCon3 = "SELECT COUNT(lc_NoOfRunsID) AS 托运数量,  ISNULL(SUM(lc_ConsignMoney),0) AS 托运金额 FROM ts_LuggageCons WHERE (lc_NoOfRunsID = '" + text2.Replace("'", "''") + "') AND (lc_DeliveryDate = '" + strNoOfRunsdate.Replace("'", "''") + "')";
+            float consignCount = 0.0f;
+            float consignMoney = 0.0f;
+            string strCon3 = "SELECT COUNT(lc_NoOfRunsID) AS 托运数量,  ISNULL(SUM(lc_ConsignMoney),0) AS 托运金额 FROM ts_LuggageCons WHERE (lc_NoOfRunsID = '" + NoOfRunsID.Replace("'", "''") + "') AND (lc_DeliveryDate = '" + NoOfRunsdate.Replace("'", "''") + "')";
             SqlDataReader sqlDataReader3 = this.MyFunction.GetSqlDataReader(strCon3);
             if (sqlDataReader3.Read())
             {
-                num2 = float.Parse(sqlDataReader3["托运数量"].ToString());
-                num3 = float.Parse(sqlDataReader3["托运金额"].ToString());
+                consignCount = float.Parse(sqlDataReader3["托运数量"].ToString());
+                consignMoney = float.Parse(sqlDataReader3["托运金额"].ToString());
             }
             sqlDataReader3.Close();
             beginStationTime = this.dgvReport.CurrentRow.Cells["始发"].Value.ToString();
@@ -335,7 +332,7 @@ namespace station.CheckTicketManage
             if (sqlDataReader1.Read())
             {
                 sqlDataReader1.Close();
-                int num = (int)MessageBox.Show("结算单记录中已有该结算单号！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show("结算单记录中已有该结算单号！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else
             {
@@ -346,10 +343,10 @@ namespace station.CheckTicketManage
                 {
                     // Parsing as a number drops leading zeros: a label of "0000000000000000001"
                     // becomes 2, stored as "2".
-                    ulong num4 = Convert.ToUInt64(this.labCurrentTicket.Text) + 1UL;
-                    this.strCurrentTicket = Convert.ToString(num4);
-                    long num5 = long.Parse(this.strCurrentTicket);
-                    this.MyFunction.GetSqlCommand("UPDATE ts_TicketProvide SET tp_CurrentTicket = '" + (object)num5 +
+                    ulong nextTicket = Convert.ToUInt64(this.labCurrentTicket.Text) + 1UL;
+                    this.strCurrentTicket = Convert.ToString(nextTicket);
+                    long ticketNumber = long.Parse(this.strCurrentTicket);
+                    this.MyFunction.GetSqlCommand("UPDATE ts_TicketProvide SET tp_CurrentTicket = '" + ticketNumber +
                         "' WHERE (tp_InceptUserID = '" + (PublicFunction.UserNo ?? "").Replace("'", "''") + "') AND (tp_UseState = '当前') AND (tp_Type = '结算单')");
                 }
                 // One batch: slip header, marking this run's unsettled tickets with the slip
@@ -392,15 +389,15 @@ namespace station.CheckTicketManage
                     using (SqlCommand balanceCommand = new SqlCommand(balanceSql, balanceConnection))
                     {
                         balanceCommand.Parameters.AddWithValue("@BalanceNO", balanceNO);
-                        balanceCommand.Parameters.AddWithValue("@BusID", strBusID1);
-                        balanceCommand.Parameters.AddWithValue("@BusNumber", text1);
-                        balanceCommand.Parameters.AddWithValue("@SeatS", qS_NoOfRunsID);
+                        balanceCommand.Parameters.AddWithValue("@BusID", strBusID);
+                        balanceCommand.Parameters.AddWithValue("@BusNumber", busNumber);
+                        balanceCommand.Parameters.AddWithValue("@SeatS", busSeats);
                         balanceCommand.Parameters.AddWithValue("@BusUnit", busUnit);
                         balanceCommand.Parameters.AddWithValue("@BusModelID", strModelID);
                         balanceCommand.Parameters.AddWithValue("@BusModel", busModel);
-                        balanceCommand.Parameters.AddWithValue("@NoOfRunsID", text2);
+                        balanceCommand.Parameters.AddWithValue("@NoOfRunsID", NoOfRunsID);
                         balanceCommand.Parameters.AddWithValue("@LineID", lineID);
-                        balanceCommand.Parameters.AddWithValue("@NoOfRunsdate", strNoOfRunsdate);
+                        balanceCommand.Parameters.AddWithValue("@NoOfRunsdate", NoOfRunsdate);
                         balanceCommand.Parameters.AddWithValue("@BeginStationTime", beginStationTime);
                         balanceCommand.Parameters.AddWithValue("@StopStationTime", stopStationTime);
                         balanceCommand.Parameters.AddWithValue("@BeginStationID", beginStationID);
@@ -424,14 +421,14 @@ namespace station.CheckTicketManage
                         balanceCommand.Parameters.AddWithValue("@Station", userSation ?? "");
                         balanceCommand.Parameters.AddWithValue("@UserID", userNo ?? "");
                         balanceCommand.Parameters.AddWithValue("@User", userName ?? "");
-                        balanceCommand.Parameters.AddWithValue("@Date", str1);
-                        balanceCommand.Parameters.AddWithValue("@Time", str2);
+                        balanceCommand.Parameters.AddWithValue("@Date", slipDate);
+                        balanceCommand.Parameters.AddWithValue("@Time", slipTime);
                         balanceCommand.Parameters.AddWithValue("@State", bHSTATE);
                         balanceCommand.Parameters.AddWithValue("@Type", bHTYPE);
                         balanceCommand.Parameters.AddWithValue("@AgentNo", SL_LSPiao);
                         balanceCommand.Parameters.AddWithValue("@AgentRen", SL_RenShu);
                         balanceCommand.Parameters.AddWithValue("@AgentMoney", SL_JinE);
-                        balanceCommand.Parameters.AddWithValue("@FreeSeats", Convert.ToDecimal(str3));
+                        balanceCommand.Parameters.AddWithValue("@FreeSeats", Convert.ToDecimal(freeSeats));
                         balanceCommand.ExecuteNonQuery();
                     }
                 }
@@ -442,8 +439,8 @@ namespace station.CheckTicketManage
                 }
                 // Settled amount is ticket total minus service fee, after the supplementary
                 // surcharge: 1500 − 122 = 1378.
-                float num6 = float.Parse(cHECK_PriceTotal) - float.Parse(qS_ServiceFee);
-                this.MyFunction.UpdateBusRateBalanceInHand(strBusID1, balanceNO, num6);
+                float settledAmount = float.Parse(cHECK_PriceTotal) - float.Parse(qS_ServiceFee);
+                this.MyFunction.UpdateBusRateBalanceInHand(strBusID, balanceNO, settledAmount);
                 // The counters are reread from the database rather than worked out here, so the
                 // labels match the stored current number and remaining count.
                 if (PublicFunction.s0073 != "0")
@@ -473,7 +470,7 @@ namespace station.CheckTicketManage
                 Dictionary<string, string> dictionary = new Dictionary<string, string>();
                 dictionary.Add("单据号", balanceNO);
                 dictionary.Add("车辆编号", strBusID);
-                dictionary.Add("车牌号", text1);
+                dictionary.Add("车牌号", busNumber);
                 dictionary.Add("车属单位", busUnit);
                 dictionary.Add("车型ID", strModelID);
                 dictionary.Add("车型", busModel);
@@ -502,43 +499,44 @@ namespace station.CheckTicketManage
                 dictionary.Add("开单车站", userSation);
                 dictionary.Add("开单员ID", userNo);
                 dictionary.Add("开单员", userName);
-                dictionary.Add("开单日期", str1);
-                dictionary.Add("开单时间", str2);
+                dictionary.Add("开单日期", slipDate);
+                dictionary.Add("开单时间", slipTime);
                 dictionary.Add("单据状态", bHSTATE);
                 dictionary.Add("结算单类型", bHTYPE);
                 dictionary.Add("运行区域", fW_RunsQYID);
-                dictionary.Add("托运数量", num2.ToString());
-                dictionary.Add("托运金额", num3.ToString());
-                dictionary.Add("费率1", num1.ToString());
-                dictionary.Add("费率2", BA_Rate1.ToString());
-                dictionary.Add("费率3", BA_Rate2.ToString());
-                dictionary.Add("费率4", BA_Rate3.ToString());
-                dictionary.Add("费率5", BA_Rate4.ToString());
-                dictionary.Add("费率6", BA_Rate5.ToString());
-                dictionary.Add("费率7", BA_Rate6.ToString());
-                dictionary.Add("费率8", BA_Rate7.ToString());
-                dictionary.Add("费率9", BA_Rate8.ToString());
-                dictionary.Add("费率10", BA_Rate9.ToString());
-                dictionary.Add("费率11", BA_Rate10.ToString());
-                dictionary.Add("费率12", BA_Rate11.ToString());
-                dictionary.Add("费率13", BA_Rate12.ToString());
-                dictionary.Add("费率14", BA_Rate13.ToString());
-                dictionary.Add("费率15", BA_Rate14.ToString());
+                dictionary.Add("托运数量", consignCount.ToString());
+                dictionary.Add("托运金额", consignMoney.ToString());
+                dictionary.Add("费率1", BA_Rate1.ToString());
+                dictionary.Add("费率2", BA_Rate2.ToString());
+                dictionary.Add("费率3", BA_Rate3.ToString());
+                dictionary.Add("费率4", BA_Rate4.ToString());
+                dictionary.Add("费率5", BA_Rate5.ToString());
+                dictionary.Add("费率6", BA_Rate6.ToString());
+                dictionary.Add("费率7", BA_Rate7.ToString());
+                dictionary.Add("费率8", BA_Rate8.ToString());
+                dictionary.Add("费率9", BA_Rate9.ToString());
+                dictionary.Add("费率10", BA_Rate10.ToString());
+                dictionary.Add("费率11", BA_Rate11.ToString());
+                dictionary.Add("费率12", BA_Rate12.ToString());
+                dictionary.Add("费率13", BA_Rate13.ToString());
+                dictionary.Add("费率14", BA_Rate14.ToString());
+                dictionary.Add("费率15", BA_Rate15.ToString());
                 dictionary.Add("驾驶员", busDriverSID1);
                 dictionary.Add("驾驶员1", busDriverXID1);
                 dictionary.Add("驾驶员2", busDriverZID1);
-                dictionary.Add("车辆座位数", qS_NoOfRunsID);
+                dictionary.Add("车辆座位数", busSeats);
                 dictionary.Add("普通代售张数", SL_LSPiao.ToString());
                 dictionary.Add("普通代售人数", SL_RenShu.ToString());
                 dictionary.Add("普通代售金额", SL_JinE.ToString());
                 // Printed as a sentence with the free-child count inside, not as a bare number.
-                dictionary.Add("免票儿童", "携免童" + str3 + "人");
+                dictionary.Add("免票儿童", "携免童" + freeSeats + "人");
                 dictionary.Add("车站名称", PublicFunction.UserSation);
                 dictionary.Add("操作员", PublicFunction.UserName);
                 dictionary.Add("操作员ID", PublicFunction.UserNo);
-                // Same amount as num6, worked in double for the amount-in-words line on the slip.
-                double num7 = double.Parse(cHECK_PriceTotal) - double.Parse(qS_ServiceFee);
-                dictionary.Add("大写结算金额", PublicFunction.ConvertToDaXie(num7));
+                // Same amount as settledAmount, worked in double for the amount-in-words line on
+                // the slip.
+                double settledAmountForWords = double.Parse(cHECK_PriceTotal) - double.Parse(qS_ServiceFee);
+                dictionary.Add("大写结算金额", PublicFunction.ConvertToDaXie(settledAmountForWords));
                 station.classes.printJSD printJsd = new station.classes.printJSD();
                 printJsd.PrintJieShuanDan(dictionary, dataSet);
                 // The print data is cleared once printing returns.
