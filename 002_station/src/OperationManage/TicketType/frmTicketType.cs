@@ -51,7 +51,7 @@ namespace station.OperationManage.TicketType
         private void butDetlete_Click(object sender, System.EventArgs e)
         {
             // With no rows CurrentRow is null, so the name lookup below would throw.
-            if (((System.Windows.Forms.DataGridView)dgvStationInfo).RowCount < 1)
+            if (dgvStationInfo.RowCount < 1)
             {
 
                 System.Windows.Forms.MessageBox.Show("没有数据！");
@@ -60,7 +60,7 @@ namespace station.OperationManage.TicketType
             {
                 try
                 {
-                    if (System.Windows.Forms.MessageBox.Show("确定删除<票种类型>中的<" + ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["票种名称"].Value.ToString() + ">吗？", "系统提示！", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
+                    if (System.Windows.Forms.MessageBox.Show("确定删除<票种类型>中的<" + dgvStationInfo.CurrentRow.Cells["票种名称"].Value.ToString() + ">吗？", "系统提示！", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
                     {
                         // Removing through the binding source marks the row as deleted in the
                         // bound table. Update then sends that delete to the database, so the order
@@ -94,7 +94,7 @@ namespace station.OperationManage.TicketType
         private void butEdit_Click(object sender, System.EventArgs e)
         {
             // An empty grid makes editing do nothing, without a message.
-            if (((System.Windows.Forms.DataGridView)dgvStationInfo).RowCount < 1)
+            if (dgvStationInfo.RowCount < 1)
             {
                 return;
             }
@@ -105,29 +105,29 @@ namespace station.OperationManage.TicketType
                 frmTicketTypeEdit.isAddOrEdit = true;
                 // Each field is filled from the current row's cell text. A DBNull cell turns into
                 // an empty string.
-                frmTicketTypeEdit.tbID.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["序号"].Value.ToString();
-                frmTicketTypeEdit.tbName.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["票种名称"].Value.ToString();
-                frmTicketTypeEdit.tbContent.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["票种内容"].Value.ToString();
-                frmTicketTypeEdit.cbType.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["票种类型"].Value.ToString();
-                frmTicketTypeEdit.tbPeopleNumber.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["人数"].Value.ToString();
-                frmTicketTypeEdit.tbUsuallyPrice.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["平时票价"].Value.ToString();
-                frmTicketTypeEdit.tbHolidayPrice.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["假日票价"].Value.ToString();
-                frmTicketTypeEdit.tbDeposit.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["IC卡押金"].Value.ToString();
-                frmTicketTypeEdit.tbFillFee.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["补卡工本费"].Value.ToString();
-                frmTicketTypeEdit.tbThePark.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["所属公园"].Value.ToString();
-                frmTicketTypeEdit.tbProjectList.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["项目列表"].Value.ToString();
-                frmTicketTypeEdit.cbHolidayLimit.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["假日限制"].Value.ToString();
-                frmTicketTypeEdit.cbNightLimit.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["夜游限制"].Value.ToString();
-                frmTicketTypeEdit.cbNumberLimit.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["次数限制"].Value.ToString();
-                frmTicketTypeEdit.tbNumberLimitNo.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["限制次数"].Value.ToString();
-                frmTicketTypeEdit.cbStoredCard.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["储值卡"].Value.ToString();
-                frmTicketTypeEdit.tbStoredCardMoney.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["储值卡金额"].Value.ToString();
-                frmTicketTypeEdit.cbValidityType.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["有效期类型"].Value.ToString();
-                frmTicketTypeEdit.tbValidityNo.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["有效期数值"].Value.ToString();
-                frmTicketTypeEdit.tbSort.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["排序"].Value.ToString();
-                frmTicketTypeEdit.cbIsExchange.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["启用兑换卷"].Value.ToString();
-                frmTicketTypeEdit.cbPrintTicket.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["打印车票"].Value.ToString();
-                frmTicketTypeEdit.cbState.Text = ((System.Windows.Forms.DataGridView)dgvStationInfo).CurrentRow.Cells["状态"].Value.ToString();
+                frmTicketTypeEdit.tbID.Text = dgvStationInfo.CurrentRow.Cells["序号"].Value.ToString();
+                frmTicketTypeEdit.tbName.Text = dgvStationInfo.CurrentRow.Cells["票种名称"].Value.ToString();
+                frmTicketTypeEdit.tbContent.Text = dgvStationInfo.CurrentRow.Cells["票种内容"].Value.ToString();
+                frmTicketTypeEdit.cbType.Text = dgvStationInfo.CurrentRow.Cells["票种类型"].Value.ToString();
+                frmTicketTypeEdit.tbPeopleNumber.Text = dgvStationInfo.CurrentRow.Cells["人数"].Value.ToString();
+                frmTicketTypeEdit.tbUsuallyPrice.Text = dgvStationInfo.CurrentRow.Cells["平时票价"].Value.ToString();
+                frmTicketTypeEdit.tbHolidayPrice.Text = dgvStationInfo.CurrentRow.Cells["假日票价"].Value.ToString();
+                frmTicketTypeEdit.tbDeposit.Text = dgvStationInfo.CurrentRow.Cells["IC卡押金"].Value.ToString();
+                frmTicketTypeEdit.tbFillFee.Text = dgvStationInfo.CurrentRow.Cells["补卡工本费"].Value.ToString();
+                frmTicketTypeEdit.tbThePark.Text = dgvStationInfo.CurrentRow.Cells["所属公园"].Value.ToString();
+                frmTicketTypeEdit.tbProjectList.Text = dgvStationInfo.CurrentRow.Cells["项目列表"].Value.ToString();
+                frmTicketTypeEdit.cbHolidayLimit.Text = dgvStationInfo.CurrentRow.Cells["假日限制"].Value.ToString();
+                frmTicketTypeEdit.cbNightLimit.Text = dgvStationInfo.CurrentRow.Cells["夜游限制"].Value.ToString();
+                frmTicketTypeEdit.cbNumberLimit.Text = dgvStationInfo.CurrentRow.Cells["次数限制"].Value.ToString();
+                frmTicketTypeEdit.tbNumberLimitNo.Text = dgvStationInfo.CurrentRow.Cells["限制次数"].Value.ToString();
+                frmTicketTypeEdit.cbStoredCard.Text = dgvStationInfo.CurrentRow.Cells["储值卡"].Value.ToString();
+                frmTicketTypeEdit.tbStoredCardMoney.Text = dgvStationInfo.CurrentRow.Cells["储值卡金额"].Value.ToString();
+                frmTicketTypeEdit.cbValidityType.Text = dgvStationInfo.CurrentRow.Cells["有效期类型"].Value.ToString();
+                frmTicketTypeEdit.tbValidityNo.Text = dgvStationInfo.CurrentRow.Cells["有效期数值"].Value.ToString();
+                frmTicketTypeEdit.tbSort.Text = dgvStationInfo.CurrentRow.Cells["排序"].Value.ToString();
+                frmTicketTypeEdit.cbIsExchange.Text = dgvStationInfo.CurrentRow.Cells["启用兑换卷"].Value.ToString();
+                frmTicketTypeEdit.cbPrintTicket.Text = dgvStationInfo.CurrentRow.Cells["打印车票"].Value.ToString();
+                frmTicketTypeEdit.cbState.Text = dgvStationInfo.CurrentRow.Cells["状态"].Value.ToString();
                 frmTicketTypeEdit.ShowDialog();
                 view();
 
