@@ -1,7 +1,7 @@
 #!/bin/bash
 # Starts the database side of the program on this machine (run as root): MariaDB (Debian's
 # mariadb-server) and the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1, port $1 (default 1433),
-# then loads 002_station/db/garbedex.sql through the stand-in when the database garbedex is missing.
+# then loads station/db/garbedex.sql through the stand-in when the database garbedex is missing.
 # Running it again starts nothing twice.
 set -e
 port="${1:-1433}"
@@ -41,6 +41,6 @@ fi
 
 # the schema
 if [ -z "$(mariadb --socket="$sock" -N -e "SHOW DATABASES LIKE 'garbedex'")" ]; then
-    dotnet "$dll" --load "$repo/002_station/db/garbedex.sql"
+    dotnet "$dll" --load "$repo/station/db/garbedex.sql"
 fi
 echo "SQL Server stand-in on 127.0.0.1,$port (log: $log)"
