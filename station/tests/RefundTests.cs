@@ -40,7 +40,7 @@ namespace station.Tests
         }
 
         /// <summary>A sold ticket: price 50, service fee 2, fees 1..6 = 1, 1, 1, 2, 1, 0, insurance 2 (amount column 3).</summary>
-        static void Ticket(string id, string run, string date, string seats, string colle = "", int state = 0, string seller = "T10S", string sellDate = "2020-01-01", decimal price = 50)
+        static void Ticket(string id, string run, string date, string seats, string colle = "", int state = 0, string seller = "T10S", string sellDate = "2020-01-01", decimal price = 50, int freeSeats = 0)
         {
             Sql("DELETE FROM ts_SellTicket WHERE st_TicketID = @p0", id);
             Sql("DELETE FROM ts_ReturnTicket WHERE rtk_TicketID = @p0", id);
@@ -50,8 +50,8 @@ namespace station.Tests
                 "st_FromStationID, st_FromStation, st_ReachStationID, st_ReachStation, st_EndStationID, st_EndStation, st_SellPrice, st_SellPriceType, st_ColleSellPriceType, " +
                 "st_TotalMan, st_ServiceFee, st_otherFee1, st_otherFee2, st_otherFee3, st_otherFee4, st_otherFee5, st_otherFee6, st_StationID, st_Station, st_SellDate, " +
                 "st_SellTime, st_SeatID, st_SellID, st_SellName, st_FreeSeats, st_SafetyPrice, st_SafetyMoney, st_TicketState) VALUES (@p0, @p1, @p2, '08:00', '08:00', " +
-                "'01', '城关汽车站', '01', '城关汽车站', '09', '东山', '09', '东山', @p3, '全票', @p4, 1, 2, 1, 1, 1, 2, 1, 0, '01', '城关汽车站', @p5, '09:30', @p6, @p7, '测试', 0, 2, 3, @p8)",
-                id, run, date, price, colle, sellDate, seats, seller, state);
+                "'01', '城关汽车站', '01', '城关汽车站', '09', '东山', '09', '东山', @p3, '全票', @p4, 1, 2, 1, 1, 1, 2, 1, 0, '01', '城关汽车站', @p5, '09:30', @p6, @p7, '测试', @p9, 2, 3, @p8)",
+                id, run, date, price, colle, sellDate, seats, seller, state, freeSeats);
         }
 
         /// <summary>Opens 售票管理 > 退票 and runs <paramref name="act"/> in the refund window, then closes it.</summary>
@@ -143,7 +143,7 @@ namespace station.Tests
         {
             frmMain main = Ui.Main();
             Setup("T10G", RunDate, "1111111111");
-            Ticket("T10-G", "T10G", RunDate, "4.5.6", "集体票");
+            Ticket("T10-G", "T10G", RunDate, "4.5.6", "集体票", freeSeats: 2);
             RefundWindow(main, r =>
             {
                 LookUp(r, "T10-G");
@@ -152,6 +152,8 @@ namespace station.Tests
             Assert.Equal("4.5.6", Returned("T10-G", "rtk_SeatID"));
             Assert.Equal("1110001111", Sql("SELECT tml_SeatStatus FROM ts_TicketModel WHERE tml_NoOfRunsID = 'T10G' AND tml_NoOfRunsdate = @p0", RunDate));
             Assert.Equal(3, Convert.ToInt32(Sql("SELECT tml_LeaveSeats FROM ts_TicketModel WHERE tml_NoOfRunsID = 'T10G' AND tml_NoOfRunsdate = @p0", RunDate)));
+            // the ticket's two free children are given back once, not once per seat
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT tml_FreeSeats FROM ts_TicketModel WHERE tml_NoOfRunsID = 'T10G' AND tml_NoOfRunsdate = @p0", RunDate)));
         }
 
         [Fact]

@@ -345,16 +345,19 @@ namespace station.SellManage
                     {
                         string strSql4 = "exec sp_Txt_Split '" + SqlText(rtk_SeatID) + "','.'";
                         SqlDataReader MysqlDataReader4 = MyFunction.GetSqlDataReader(strSql4);
+                        //免票儿童按整张票退还一次，不按座位
+                        int freeSeats = int.Parse(tbFreeSeats.Text.Trim());
                         while (MysqlDataReader4.Read())
                         {
-                            MyFunction.GetSqlCommand("UPDATE ts_TicketModel SET tml_LeaveSeats = tml_LeaveSeats + 1, tml_FreeSeats = tml_FreeSeats + " + tbFreeSeats.Text.Trim() + " WHERE (tml_NoOfRunsID = '" + SqlText(rtk_NoOfRunsID) + "') AND (tml_NoOfRunsdate = '" + SqlText(rtk_NoOfRunsdate) + "')");
+                            MyFunction.GetSqlCommand("UPDATE ts_TicketModel SET tml_LeaveSeats = tml_LeaveSeats + 1, tml_FreeSeats = tml_FreeSeats + " + freeSeats + " WHERE (tml_NoOfRunsID = '" + SqlText(rtk_NoOfRunsID) + "') AND (tml_NoOfRunsdate = '" + SqlText(rtk_NoOfRunsdate) + "')");
+                            freeSeats = 0;
                             MyFunction.UpdateTicket(rtk_NoOfRunsID, rtk_NoOfRunsdate, Convert.ToInt32(MysqlDataReader4[0].ToString()), "0");
                         }
                         MysqlDataReader4.Close();
                     }
                     else
                     {
-                        MyFunction.GetSqlCommand("UPDATE ts_TicketModel SET tml_LeaveSeats = tml_LeaveSeats + 1, tml_FreeSeats = tml_FreeSeats + " + tbFreeSeats.Text.Trim() + "  WHERE (tml_NoOfRunsID = '" + SqlText(rtk_NoOfRunsID) + "') AND (tml_NoOfRunsdate = '" + SqlText(rtk_NoOfRunsdate) + "')");
+                        MyFunction.GetSqlCommand("UPDATE ts_TicketModel SET tml_LeaveSeats = tml_LeaveSeats + 1, tml_FreeSeats = tml_FreeSeats + " + int.Parse(tbFreeSeats.Text.Trim()) + "  WHERE (tml_NoOfRunsID = '" + SqlText(rtk_NoOfRunsID) + "') AND (tml_NoOfRunsdate = '" + SqlText(rtk_NoOfRunsdate) + "')");
                         MyFunction.UpdateTicket(rtk_NoOfRunsID, rtk_NoOfRunsdate, Convert.ToInt32(rtk_SeatID), "0");
                     }
 
