@@ -554,14 +554,23 @@ namespace station.CheckTicketManage
 
         /// <summary>
         /// Fires every 10 s once the form is shown; with auto ticked it reloads and slips whatever
-        /// row is current, then reloads again.
+        /// row is current, then reloads again. The timer waits while a tick runs, so a warning box
+        /// left open does not stack another one.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
             if (!this.cboxAuto.Checked)
                 return;
-            this.butSee_Click(sender, e);
-            this.butRefresh_Click(sender, e);
+            this.timer1.Enabled = false;
+            try
+            {
+                this.butSee_Click(sender, e);
+                this.butRefresh_Click(sender, e);
+            }
+            finally
+            {
+                this.timer1.Enabled = true;
+            }
         }
 
         /// <summary>
