@@ -192,7 +192,7 @@ namespace station.classes
                 + "bi_ManagementLineID AS 经营线路ID,bi_ManagementLine AS 经营线路 FROM ts_BusInfo"
                 + " WHERE (bi_BusID = '" + tbBusID.Text.Trim().Replace("'", "''") + "') OR (bi_BusNumber LIKE '%" + tbBusID.Text.Trim().Replace("'", "''") + "')";
                 SqlDataReader myReader1 = pf.GetSqlDataReader(sql);
-                // Unlike the double-click path, this path does not reload the rate fields.
+                // The rate fields are reloaded for the vehicle found, as on the double-click path.
                 if (myReader1.Read())
                 {
                     tbBusID.Text = myReader1["车辆编号"].ToString();
@@ -203,6 +203,32 @@ namespace station.classes
                     pu_strBusTypeID = myReader1["车型ID"].ToString();
                     pu_strBusType = myReader1["车型"].ToString();
                     pu_strBusUnit = myReader1["公司"].ToString();
+
+                    #region 取得本班次车辆综合配置信息
+                    SqlDataReader myReader2 = pf.GetSqlDataReader("SELECT br_Rate1, br_Rate2, br_Rate3, br_Rate4, br_Rate5, br_Rate6, br_Rate7," +
+                    " br_Rate8, br_Rate9, br_Rate10, br_Rate11, br_Rate12, br_Rate13, br_Rate14, br_Rate15 FROM ts_BusRate WHERE (br_BusID = '"
+                    + tbBusID.Text.Trim().Replace("'", "''") + "')");
+                    if (myReader2.Read())
+                    {
+                        pu_Rate1 = float.Parse(myReader2["br_Rate1"].ToString());
+                        pu_Rate2 = float.Parse(myReader2["br_Rate2"].ToString());
+                        pu_Rate3 = float.Parse(myReader2["br_Rate3"].ToString());
+                        pu_Rate4 = float.Parse(myReader2["br_Rate4"].ToString());
+                        pu_Rate5 = float.Parse(myReader2["br_Rate5"].ToString());
+                        pu_Rate6 = float.Parse(myReader2["br_Rate6"].ToString());
+                        pu_Rate7 = float.Parse(myReader2["br_Rate7"].ToString());
+                        pu_Rate8 = float.Parse(myReader2["br_Rate8"].ToString());
+                        pu_Rate9 = float.Parse(myReader2["br_Rate9"].ToString());
+                        pu_Rate10 = float.Parse(myReader2["br_Rate10"].ToString());
+                        pu_Rate11 = float.Parse(myReader2["br_Rate11"].ToString());
+                        pu_Rate12 = float.Parse(myReader2["br_Rate12"].ToString());
+                        pu_Rate13 = float.Parse(myReader2["br_Rate13"].ToString());
+                        pu_Rate14 = float.Parse(myReader2["br_Rate14"].ToString());
+                        pu_Rate15 = float.Parse(myReader2["br_Rate15"].ToString());
+                    }
+                    myReader2.Close();
+                    #endregion
+
                     if (myClicked != null)
                         myClicked(sender, new EventArgs());
                 }
